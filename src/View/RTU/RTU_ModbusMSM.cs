@@ -1,0 +1,373 @@
+using System;
+using System.Windows.Forms;
+using homepage.POJO.RTU;
+
+namespace homepage.View.RTU
+{
+    public partial class RTU_ModbusMSM : Form
+    {
+        /// <summary>
+        /// Each flag is a bit set: bit 0 asks the timer to send the second block, and bit 1 means a
+        /// transfer has finished and the grid or a message should update.
+        /// </summary>
+        public static ushort rupdataflag = 0;         //读取更新标志  0/不使用 1/更新使用 2/更新完成
+        public static ushort wupdataflag = 0;         //写入更新标志  0/不使用 1/更新使用 2/更新完成
+        public static byte listnum = 150;
+        /// <summary>
+        /// The table goes over in two blocks. Block 1 starts at 4340 and holds entries 0 to 64 (65
+        /// × 12 = 780). Block 2 starts at 5120 and holds entries 65 to 149 (85 × 12 = 1020).
+        /// Together they cover all listnum = 150 entries.
+        /// </summary>
+        public static uint regstart1 = 4340;
+        public static ushort regnum1 = 65 * 12;
+        public static byte listnum1 = 65;
+        public static uint regstart2 = 5120;
+        public static ushort regnum2 = 85 * 12;
+        public static byte listnum2 = 85;
+
+        public RTU_ModbusMSM()
+        {
+            InitializeComponent();
+        }
+        private void RTU_ModbusMSM_Load(object sender, EventArgs e)
+        {
+            // The entry list must exist before any row is filled, because both setdgvView methods
+            // return false when getModbusMSM finds no entry.
+            pClass.Method.dgvModbusMSMAdd(listnum);
+
+            setdgvViewUp(0);
+            for (int i = 0; i < pClass.Method.dtdgvModbusMSM.Count; i++)
+            {
+                // Each row is added before it is filled, since setdgvViewDown refuses an index
+                // past the last row.
+                dgvView.Rows.Add();
+                setdgvViewDown((short)i);
+            }
+            tmrupdata.Enabled = true;
+        }
+
+        /// <summary>
+        /// set the view up get
+        /// </summary>
+        /// <param name="id"></param>
+        /// <returns></returns>
+        public bool setdgvViewUp(short id)
+        {
+            ModbusMSM cb = pClass.Method.getModbusMSM(id);
+            if (cb == null)
+            {
+                return false;
+            }
+            cboId.SelectedIndex = id;
+            cboModbusMSMPort.SelectedIndex = cb.Port;
+            cboProtStan.SelectedIndex = cb.ProtStan;
+            cboFunctionCode.SelectedIndex = cb.FunctionCode;
+            txtSlaveAddre.Text = cb.SlaveAddre.ToString();
+            txtHRID.Text = cb.HRID1.ToString();
+            txtSFMRD.Text = cb.SFMRD1.ToString();
+            txtRegisterNum.Text = cb.RegisterNum.ToString();
+            return true;
+        }
+
+        /// <summary>
+        /// set the view down get
+        /// </summary>
+        /// <param name="id"></param>
+        /// <returns></returns>
+        public bool setdgvViewDown(short id)
+        {
+            ModbusMSM cb = pClass.Method.getModbusMSM(id);
+            if (cb == null)
+            {
+                return false;
+            }
+            if (dgvView.Rows.Count <= id)
+            {
+                return false;
+            }
+            // Port, ProtStan and FunctionCode are used as indexes into the combo box items, so
+            // they must stay within those item counts.
+            dgvView.Rows[id].Cells["cModbusMSMSM"].Value = cboId.Items[id];
+            dgvView.Rows[id].Cells["cModbusMSMPortCateg"].Value = cboModbusMSMPort.Items[cb.Port];
+            dgvView.Rows[id].Cells["cModbusMSMftmd"].Value = cb.SlaveAddre;
+            dgvView.Rows[id].Cells["cProtocolStandard"].Value = cboProtStan.Items[cb.ProtStan];
+            dgvView.Rows[id].Cells["cFunctionCode"].Value = cboFunctionCode.Items[cb.FunctionCode];
+            dgvView.Rows[id].Cells["cHostStartAddress"].Value = cb.HRID1;
+            dgvView.Rows[id].Cells["cFromMachineStartAddress"].Value = cb.SFMRD1;
+            dgvView.Rows[id].Cells["cRegisterNumber"].Value = cb.RegisterNum;
+            return true;
+        }
+
+        /// <summary>
+        /// set get
+        /// </summary>
+        /// <param name="id"></param>
+        private void SaveSet(short id)
+        {
+            // Convert.ToInt16 throws on empty or non-numeric text, or on a value outside
+            // -32768..32767.
+            pClass.Method.setModbusMSM(id, new ModbusMSM(id,
+                (short)cboModbusMSMPort.SelectedIndex,
+                Convert.ToInt16(txtSlaveAddre.Text),
+                (short)cboProtStan.SelectedIndex,
+                (short)cboFunctionCode.SelectedIndex,
+                Convert.ToInt16(txtHRID.Text),
+                Convert.ToInt16(txtSFMRD.Text),
+                Convert.ToInt16(txtRegisterNum.Text)));
+        }
+
+        /// <summary>
+        /// Packs block 1 or 2 as 12-byte records: slave, protocol, port, function code, host start
+        /// - 1, slave start - 1 and register count (each 16-bit big-endian), then the CRC, high
+        /// byte first. Returns null for any other index or when the list is not full.
+        /// </summary>
+        public byte[] listtobyte(short sendindex)
+        {
+            short listi1 = 0;
+            short listi2 = 0;
+            short senlen = 0;
+            if (sendindex == 1)
+            {
+                listi1 = 0;
+                listi2 = listnum1;
+                senlen = (short)regnum1;
+            }
+            else if (sendindex == 2)
+            {
+                listi1 = listnum1;
+                listi2 = (short)(listnum2 + listnum1);
+                senlen = (short)regnum2;
+            }
+            else
+            {
+                return null;
+            }
+            short data1 = 0;    //temporary data buffer
+            byte[] senddata = new byte[senlen];
+            byte[] senddata1 = new byte[12];
+            int cs = 0;
+            int data1i = 0;
+            if (pClass.Method.dtdgvModbusMSM.Count != listnum)
+            {
+                return null;
+            }
+            for (short i = listi1; i < listi2; i++)
+            {
+                ModbusMSM dsdl = pClass.Method.getModbusMSM(i);
+                data1i = 0;
+                senddata1[data1i++] = (byte)(dsdl.SlaveAddre & 0xff);
+                senddata1[data1i++] = (byte)(dsdl.ProtStan & 0xff);
+                senddata1[data1i++] = (byte)(dsdl.Port & 0xff);
+                senddata1[data1i++] = (byte)(dsdl.FunctionCode & 0xff);
+                // The screen shows addresses counted from 1 and the device counts from 0, so 100
+                // is sent as 0x0063. A value of 0 or below is sent as 0.
+                data1 = (short)(dsdl.HRID1 > 0 ? dsdl.HRID1 - 1 : 0);
+                senddata1[data1i++] = (byte)(data1 >> 8 & 0xff);
+                senddata1[data1i++] = (byte)(data1 & 0xff);
+                data1 = (short)(dsdl.SFMRD1 > 0 ? dsdl.SFMRD1 - 1 : 0);
+                senddata1[data1i++] = (byte)(data1 >> 8 & 0xff);
+                senddata1[data1i++] = (byte)(data1 & 0xff);
+                senddata1[data1i++] = (byte)((dsdl.RegisterNum >> 8) & 0xff);
+                senddata1[data1i++] = (byte)(dsdl.RegisterNum & 0xff);
+                ushort crc = homepage.Util.CRC.CreateCRC(senddata1, data1i);
+                senddata1[data1i++] = (byte)((crc >> 8) & 0xff);
+                senddata1[data1i++] = (byte)(crc & 0xff);
+                for (int j = 0; j < data1i; j++)
+                {
+                    senddata[cs++] = senddata1[j];
+                }
+            }
+            return senddata;
+        }
+
+        /// <summary>
+        /// Reverses listtobyte. src must hold 12 bytes per entry of the block. It stops at the
+        /// first record whose CRC fails, and entries before it stay updated.
+        /// </summary>
+        public static bool bytetolist(short sendindex, byte[] src)
+        {
+            if (pClass.Method.dtdgvModbusMSM.Count != listnum)
+            {
+                return false;
+            }
+            short data1;
+            byte[] data = new byte[12];
+            int ds = 0;
+            int si = 0;
+            short listi1 = 0;
+            short listi2 = 0;
+            if (sendindex == 1)
+            {
+                listi1 = 0;
+                listi2 = listnum1;
+            }
+            else if (sendindex == 2)
+            {
+                listi1 = listnum1;
+                listi2 = (short)(listnum2 + listnum1);
+            }
+            else
+            {
+                return false;
+            }
+
+            for (short i = listi1; i < listi2; i++)
+            {
+                ModbusMSM dsdl = pClass.Method.getModbusMSM(i);
+                for (int j = 0; j < 12; j++)
+                {
+                    data[j] = src[si++];
+                }
+                ds = 0;
+                // This check expects CreateCRC to return 0 when run over a record together with
+                // its own trailing CRC bytes.
+                if (homepage.Util.CRC.CreateCRC(data, 12) == 0)
+                {
+                    dsdl.SlaveAddre = data[ds++];
+                    dsdl.ProtStan = data[ds++];
+                    dsdl.Port = data[ds++];
+                    dsdl.FunctionCode = data[ds++];
+                    data1 = data[ds++];
+                    data1 <<= 8;
+                    data1 += data[ds++];
+                    // Adds back the 1 taken off when packing, so an entry sent as 0 reads back as
+                    // 1.
+                    dsdl.HRID1 = (short)(data1 + 1);
+                    data1 = data[ds++];
+                    data1 <<= 8;
+                    data1 += data[ds++];
+                    dsdl.SFMRD1 = (short)(data1 + 1);
+                    dsdl.RegisterNum = data[ds++];
+                    dsdl.RegisterNum <<= 8;
+                    dsdl.RegisterNum += data[ds++];
+                    pClass.Method.setModbusMSM(i, dsdl);
+                }
+                else
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        private void cboId_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            setdgvViewUp((short)cboId.SelectedIndex);
+        }
+
+        private void dgvView_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            setdgvViewUp((short)dgvView.CurrentCell.RowIndex);
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            setdgvViewUp((short)cboId.SelectedIndex);
+        }
+
+        private void btnUpdate_Click(object sender, EventArgs e)
+        {
+            short id = (short)cboId.SelectedIndex;
+            SaveSet(id);
+            setdgvViewDown(id);
+        }
+
+        /// <summary>
+        /// Saves the edited fields into the selected entry and then into the next one, and shows
+        /// that next entry.
+        /// </summary>
+        private void btnCopy_Click(object sender, EventArgs e)
+        {
+            short id = (short)cboId.SelectedIndex;
+            SaveSet(id);
+            setdgvViewDown(id);
+            id++;
+            SaveSet(id);
+            setdgvViewUp(id);
+            setdgvViewDown(id);
+        }
+
+        private void btnRead_Click(object sender, EventArgs e)
+        {
+            byte[] senddata = null;
+
+            // Only block 1 is requested here. Block 2 follows when bit 0 of rupdataflag is set and
+            // the timer sends it.
+            homepage.Util.Util.DTU_Send(0x00, 0x02, regstart1, regnum1, senddata);
+        }
+
+        private void btnWrite_Click(object sender, EventArgs e)
+        {
+            byte[] senddata = listtobyte(1);
+            homepage.Util.Util.DTU_Send(0x40, 0x02, regstart1, regnum1, senddata);
+        }
+
+        private void tmrupdata_Tick(object sender, EventArgs e)
+        {
+            // The timer stays off while the handler runs, so the modal message boxes cannot let
+            // another tick run inside this one.
+            tmrupdata.Enabled = false;
+            if ((rupdataflag & 1) != 0)//read
+            {
+                // The request bit is cleared before sending so that each request is sent only
+                // once. The done bit is left as it was.
+                rupdataflag &= 0xfe;
+                byte[] senddata = null;
+                homepage.Util.Util.DTU_Send(0x00, 0x02, regstart2, regnum2, senddata);
+            }
+            if ((rupdataflag & 2) != 0)//read update ok
+            {
+                rupdataflag &= 0xfd;
+                Invoke(new EventHandler(delegate
+                {
+                    for (short i = 0; i < pClass.Method.dtdgvModbusMSM.Count; i++)
+                    {
+                        setdgvViewDown(i);
+                    }
+                    setdgvViewUp((short)cboId.SelectedIndex);
+                    dgvView.Refresh();
+                }));
+                if (homepage.Util.Util.language == 0)
+                {
+                    MessageBox.Show("Modbus\r    读取参数成功", "参数配置");
+                }
+                else if (homepage.Util.Util.language == 1)
+                {
+                    MessageBox.Show("Modbus\r    讀取參數成功", "參數設置");
+                }
+                else if (homepage.Util.Util.language == 2)
+                {
+                    MessageBox.Show("Modbus\r    Read Ok", "Setting");
+                }
+            }
+            if ((wupdataflag & 1) != 0)//write
+            {
+                wupdataflag &= 0xfe;
+                byte[] senddata = listtobyte(2);
+                homepage.Util.Util.DTU_Send(0x40, 0x02, regstart2, regnum2, senddata);
+            }
+            if ((wupdataflag & 2) != 0)//write update ok
+            {
+                wupdataflag &= 0xfd;
+                if (homepage.Util.Util.language == 0)
+                {
+                    MessageBox.Show("Modbus\r    写入参数成功", "参数配置");
+                }
+                else if (homepage.Util.Util.language == 1)
+                {
+                    MessageBox.Show("Modbus\r    寫入參數成功", "參數配置");
+                }
+                else if (homepage.Util.Util.language == 2)
+                {
+                    MessageBox.Show("Modbus\r    Write OK", "Setting");
+                }
+            }
+            tmrupdata.Enabled = true;
+        }
+
+        private void groupBox1_Enter(object sender, EventArgs e)
+        {
+        }
+
+    }
+}
