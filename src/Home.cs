@@ -8,7 +8,6 @@ using System;
 using System.Data;
 using homepage.View.DTU;
 using homepage.pClass;
-using homepage.Turn;
 using homepage.Util;
 
 namespace homepage

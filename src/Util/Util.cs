@@ -1,4 +1,5 @@
 using homepage.View;
+using DTU = homepage.View.DTU;
 using homepage.View.RTU;
 using homepage.View.SERIAL;
 using System;
