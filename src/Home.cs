@@ -44,10 +44,7 @@ namespace homepage
         /// <param name="e">事件</param>
         private void btnRTUConfig_Click(object sender, EventArgs e)
         {
-            // Controls.Clear removes the page without disposing it, so its field values survive
-            // and the same instance can be added again.
-            pnlContent.Controls.Clear();
-            pnlContent.Controls.Add(rtu);
+            ShowPage(rtu);
         }
 
         /// <summary>
@@ -72,10 +69,9 @@ namespace homepage
             this.port.Visible = true;
             this.port.Dock = DockStyle.Fill;
             //pnlContent显示界面为port
-            this.pnlContent.Controls.Clear();
             // btnHome is also wired to this handler, so clicking it re-runs all of this, including
             // ClearMemory.
-            this.pnlContent.Controls.Add(this.port);
+            ShowPage(this.port);
             //清空缓存
             ClearMemory();
         }
@@ -121,14 +117,26 @@ namespace homepage
 
         private void btnHome_Click(object sender, EventArgs e)
         {
-            pnlContent.Controls.Clear();
-            pnlContent.Controls.Add(port);
+            ShowPage(port);
         }
 
         private void btnDTUConfig_Click(object sender, EventArgs e)
         {
-            pnlContent.Controls.Clear();
-            pnlContent.Controls.Add(dtu);
+            ShowPage(dtu);
+        }
+
+        /// <summary>
+        /// Each page is added to pnlContent once and brought to the front when chosen. Removing a
+        /// page would destroy its handle under Mono, which then raises the page's Load again on
+        /// the new one and adds its rows a second time.
+        /// </summary>
+        private void ShowPage(Form page)
+        {
+            if (!pnlContent.Controls.Contains(page))
+            {
+                pnlContent.Controls.Add(page);
+            }
+            page.BringToFront();
         }
 
         #region 多语言

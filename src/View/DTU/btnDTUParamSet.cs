@@ -145,7 +145,7 @@ namespace homepage.View.DTU
             cfg[index++] = (byte)(tmp & 0x00ff);
             #endregion
             #region 产品信息
-            reg_start = index = Pvariable.Page1 + 192;
+            reg_start = index = Pvariable.Page0 + 192;
             this.src.Clear();
             this.src.AddRange(Hex.StringtoHex(txtHWVersion.Text, 16, false, 0x00));
             this.src.AddRange(Hex.StringtoHex(txtSoftwareVersion.Text, 16, false, 0x00));
@@ -195,7 +195,7 @@ namespace homepage.View.DTU
             this.src.Clear();
             this.src.Add((byte)(chkIPOneNetworkEnable.Checked==false ? 0x00 : 0x01));
             byte STATE=0x00;
-            STATE = (byte)cboIPOneNetworkMode.SelectedIndex;
+            STATE = 0x00;
             if (rbtnIPOneDomainName.Checked)
             {
                 if (chkIPOneDNSRCustom.Checked)
@@ -408,7 +408,7 @@ namespace homepage.View.DTU
                 cboMethodJoints.SelectedIndex = cfg[index++];
                 cboDebugOrNot.SelectedIndex = cfg[index++];
                 cboGPRSEnable.SelectedIndex = cfg[index++];
-                cboSMSEnabled.SelectedIndex = cfg[index++];
+                cboSMSEnabled.SelectedIndex = cfg[index++] & 0x01;
             }
             else
             {

@@ -163,8 +163,8 @@ namespace homepage.View.RTU
                     info.WorkPattern += temp[tempcount++];
                     info.BaudRate = temp[tempcount++];
                     info.DataBit = temp[tempcount++];
-                    info.CheckBit = temp[tempcount++];
                     info.StopBit = temp[tempcount++];
+                    info.CheckBit = temp[tempcount++];
                     info.TimeOut = temp[tempcount++];
                     info.TimeOut <<= 8;
                     info.TimeOut += temp[tempcount++];
