@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -17,6 +18,10 @@ namespace homepage.Tests
     public sealed class HomeFixture : IDisposable
     {
         public Home Home;
+        /// <summary>The file the next file dialog is answered with; null cancels it.</summary>
+        public string FileToAnswer;
+        /// <summary>Captions of the message boxes closed since the last look.</summary>
+        public readonly List<string> Dialogs = new List<string>();
         private readonly Thread ui;
         private Exception uiError;
 
@@ -27,6 +32,11 @@ namespace homepage.Tests
             {
                 // An event handler's failure is kept for the test that caused it.
                 Application.ThreadException += (s, e) => uiError = e.Exception;
+                // Answers dialogs as a person would, also inside another dialog's loop; with no
+                // serial port, Port's Load shows the message of readParamSetIni's catch.
+                System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 };
+                answer.Tick += (s, e) => AnswerDialogs();
+                answer.Start();
                 Home = new Home();
                 Home.Shown += (s, e) => shown.Set();
                 Application.Run(Home);
@@ -34,12 +44,24 @@ namespace homepage.Tests
             ui.SetApartmentState(ApartmentState.STA);
             ui.IsBackground = true;
             ui.Start();
-            // With no serial port, Port's Load shows the message of readParamSetIni's catch.
-            while (!shown.WaitOne(200))
+            shown.WaitOne();
+        }
+
+        private void AnswerDialogs()
+        {
+            foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
             {
-                if (Home != null && Home.IsHandleCreated)
+                ComboBox fileName = dialog.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                if (dialog.AcceptButton != null && fileName != null && FileToAnswer != null)
                 {
-                    Home.BeginInvoke(new Action(() => CloseDialogs()));
+                    fileName.Text = FileToAnswer;
+                    FileToAnswer = null;
+                    dialog.AcceptButton.PerformClick();
+                }
+                else
+                {
+                    Dialogs.Add(dialog.Text);
+                    dialog.Close();
                 }
             }
         }
@@ -77,15 +99,24 @@ namespace homepage.Tests
             }
         }
 
-        /// <summary>Closes the message boxes that are open and returns how many there were.</summary>
-        public int CloseDialogs()
+        /// <summary>Shows the RTU page and selects each tab once, so every RTU page has loaded.</summary>
+        public void ShowEveryRtuTab()
         {
-            Form[] dialogs = Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray();
-            foreach (Form f in dialogs)
+            Field<Button>(Home, "btnRTUConfig").PerformClick();
+            TabControl tabs = Home.rtu.tctlRTU;
+            for (int i = 0; i < tabs.TabCount; i++)
             {
-                f.Close();
+                tabs.SelectedIndex = i;
+                Until(() => tabs.SelectedTab.Controls[0].Created);
             }
-            return dialogs.Length;
+        }
+
+        /// <summary>Shows the RTU page on the tab that holds the given page, as a click does.</summary>
+        public void ShowRtuTab(Form page)
+        {
+            Field<Button>(Home, "btnRTUConfig").PerformClick();
+            Home.rtu.tctlRTU.SelectedTab = (TabPage)page.Parent;
+            Until(() => page.Created && page.Visible);
         }
 
         /// <summary>A designer field of a form, as the form itself reaches it.</summary>

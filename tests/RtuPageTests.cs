@@ -16,14 +16,6 @@ namespace homepage.Tests
             this.fx = fx;
         }
 
-        /// <summary>Shows the RTU page on the tab that holds the given page, as a click does.</summary>
-        private void ShowTab(Form page, DataGridView grid)
-        {
-            HomeFixture.Field<Button>(fx.Home, "btnRTUConfig").PerformClick();
-            fx.Home.rtu.tctlRTU.SelectedTab = (TabPage)page.Parent;
-            HomeFixture.Until(() => grid.Rows.Count > 0);
-        }
-
         private static string Text(short id)
         {
             return Encoding.Default.GetString(Method.getMessageSet(id).Info).TrimEnd('\0');
@@ -35,7 +27,7 @@ namespace homepage.Tests
             fx.Run(() =>
             {
                 RTU_MessageSet msg = fx.Home.rtu.rtu_msg;
-                ShowTab(msg, msg.dgvView);
+                fx.ShowRtuTab(msg);
                 msg.setdgvViewUp(2);
                 msg.txtInfo.Text = "Pump %S1@ alarm";
                 msg.btnUpdate.PerformClick();
@@ -64,7 +56,7 @@ namespace homepage.Tests
             fx.Run(() =>
             {
                 RTU_ModbusPort mp = fx.Home.rtu.rtu_mp;
-                ShowTab(mp, mp.dgvView);
+                fx.ShowRtuTab(mp);
                 mp.setdgvViewUp(4);
                 mp.txtPortAddre.Text = "17";
                 mp.cboBaudRate.SelectedIndex = 5;

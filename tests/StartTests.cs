@@ -23,14 +23,8 @@ namespace homepage.Tests
                 Panel content = HomeFixture.Field<Panel>(fx.Home, "pnlContent");
                 Assert.Contains(fx.Home.port, content.Controls.Cast<Control>());
 
-                HomeFixture.Field<Button>(fx.Home, "btnRTUConfig").PerformClick();
+                fx.ShowEveryRtuTab();
                 Assert.Same(fx.Home.rtu, content.Controls[0]);
-                TabControl tabs = fx.Home.rtu.tctlRTU;
-                for (int i = 0; i < tabs.TabCount; i++)
-                {
-                    tabs.SelectedIndex = i;
-                    HomeFixture.Until(() => tabs.SelectedTab.Controls[0].Created);
-                }
                 RTUParamSet rtu = fx.Home.rtu;
                 Assert.Equal(RTU_MessageSet.listnum, rtu.rtu_msg.dgvView.Rows.Count);
                 Assert.Equal(RTU_ModbusPort.listnum, rtu.rtu_mp.dgvView.Rows.Count);
