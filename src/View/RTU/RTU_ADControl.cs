@@ -325,11 +325,11 @@ namespace homepage.View.RTU
             {
                 wupdataflag = (ushort)(wupdataflag & 0xFE);
                 if (Util.Util.language == 0)
-                    MessageBox.Show("AD\r    读取参数成功", "参数配置");
+                    MessageBox.Show("AD\r    写入参数成功", "参数配置");
                 else if (Util.Util.language == 1)
-                    MessageBox.Show("AD\r    讀取參數成功", "參數設置");
+                    MessageBox.Show("AD\r    寫入參數成功", "參數設置");
                 else if (Util.Util.language == 2)
-                    MessageBox.Show("AD\r    Read Ok", "Setting");
+                    MessageBox.Show("AD\r    Write OK", "Setting");
             }
             tmrupdata.Enabled = true;
         }
