@@ -103,11 +103,9 @@ namespace homepage.Tests
         public void ShowEveryRtuTab()
         {
             Field<Button>(Home, "btnRTUConfig").PerformClick();
-            TabControl tabs = Home.rtu.tctlRTU;
-            for (int i = 0; i < tabs.TabCount; i++)
+            foreach (TabPage tab in Home.rtu.tctlRTU.TabPages)
             {
-                tabs.SelectedIndex = i;
-                Until(() => tabs.SelectedTab.Controls[0].Created);
+                ShowRtuTab((Form)tab.Controls[0]);
             }
         }
 
