@@ -435,6 +435,19 @@ namespace homepage
                     }));
                     #endregion
 
+                    #region 唤醒时间
+                    DataTable Dt_Time = ds.Tables["RTU_Time"];
+                    bRet = RTU_Time.bytetolist(Hex.StringtoHex(Dt_Time.Rows[Dt_Time.Rows.Count - 1]["rtu_Time_Value"].ToString(), true));
+                    if(!bRet)
+                    {
+                        MessageBox.Show("唤醒时间参数刷新失败，请重启软件使用默认参数配置");
+                    }
+                    Invoke(new EventHandler(delegate
+                    {
+                        rtu.rtu_time.UpViewAll();//界面刷新
+                    }));
+                    #endregion
+
                     #region 定时配置
                     DataTable Dt_TIMMING_PARA = ds.Tables["RTU_Timing"];
                     // The argument 1 matches the listtobyte(1) call used when saving this table.
@@ -524,6 +537,7 @@ namespace homepage
                 
                 #region 定时
                 DataTable Time = new DataTable("RTU_Time");
+                rtu.rtu_time.UpDateAll();//界面内内容更新
                 byte[] Time_PARA = rtu.rtu_time.listtobyte();//返回数据
                 Time.Columns.Add("rtu_Time_Value");//创建复制Time指定行数据，行名为rtu_Time_Value
                 DataRow DR_Time = Time.NewRow();

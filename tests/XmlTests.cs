@@ -29,6 +29,8 @@ namespace homepage.Tests
                 msg.txtInfo.Text = "Saved text";
                 msg.btnUpdate.PerformClick();
                 fx.Home.dtu.txtHWVersion.Text = "HW9";
+                RTU_Time time = fx.Home.rtu.rtu_time;
+                time.txtCSHourOne.Text = "7";
                 fx.Dialogs.Clear();
                 fx.FileToAnswer = file;
                 HomeFixture.Field<Button>(fx.Home, "btnSaveXml").PerformClick();
@@ -37,11 +39,13 @@ namespace homepage.Tests
                 msg.txtInfo.Text = "Changed text";
                 msg.btnUpdate.PerformClick();
                 fx.Home.dtu.txtHWVersion.Text = "";
+                time.txtCSHourOne.Text = "9";
                 fx.FileToAnswer = file;
                 HomeFixture.Field<Button>(fx.Home, "btnReadXml").PerformClick();
                 Assert.Empty(fx.Dialogs);
                 Assert.Equal("Saved text", msg.dgvView.Rows[3].Cells["cchlvmMsgSetInfo"].Value);
                 Assert.Equal("HW9", fx.Home.dtu.txtHWVersion.Text.TrimEnd('\0'));
+                Assert.Equal("7", time.txtCSHourOne.Text);
             });
         }
     }

@@ -155,7 +155,7 @@ namespace homepage.View.RTU
         /// Builds the 110-byte register block from both schedule panels and stores it in
         /// Method.rtu_time.
         /// </summary>
-        private void UpDateAll()
+        public void UpDateAll()
         {
             ushort[] ones;
             int num;
@@ -262,7 +262,7 @@ namespace homepage.View.RTU
         /// Fills both panels from Method.rtu_time, then re-applies the enable rules so the locked
         /// fields match the loaded mode and count.
         /// </summary>
-        private void UpViewAll()
+        public void UpViewAll()
         {
             byte[] temp = Method.rtu_time;
             if (temp.Length != 110) return;
