@@ -19,7 +19,7 @@ namespace homepage.Tests
         }
 
         /// <summary>A reply framed the way Util.DTU_Send frames a request.</summary>
-        private static List<byte> Frame(byte code1, byte code2, byte[] payload)
+        internal static List<byte> Frame(byte code1, byte code2, byte[] payload)
         {
             List<byte> frame = new List<byte> { 0x01 };
             frame.AddRange(Util.Util.Numtobyte((ushort)(payload.Length + 12)));
