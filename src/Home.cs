@@ -537,7 +537,6 @@ namespace homepage
                 
                 #region 定时
                 DataTable Time = new DataTable("RTU_Time");
-                rtu.rtu_time.UpDateAll();//界面内内容更新
                 byte[] Time_PARA = rtu.rtu_time.listtobyte();//返回数据
                 Time.Columns.Add("rtu_Time_Value");//创建复制Time指定行数据，行名为rtu_Time_Value
                 DataRow DR_Time = Time.NewRow();

@@ -31,6 +31,7 @@ namespace homepage.Tests
                 fx.Home.dtu.txtHWVersion.Text = "HW9";
                 RTU_Time time = fx.Home.rtu.rtu_time;
                 time.txtCSHourOne.Text = "7";
+                time.UpDateAll();
                 fx.Dialogs.Clear();
                 fx.FileToAnswer = file;
                 HomeFixture.Field<Button>(fx.Home, "btnSaveXml").PerformClick();
