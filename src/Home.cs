@@ -240,6 +240,10 @@ namespace homepage
                 {
                     ApplyResource((DataGridView)c, resources);
                 }
+                else if (c is ToolStrip)
+                {
+                    ApplyResource((ToolStrip)c, resources);
+                }
                 // The recursion reaches controls in panels and in page forms hosted inside this
                 // control. They are all looked up in the same resources.
                 AppLang(c, resources);
@@ -348,8 +352,8 @@ namespace homepage
                     DataTable Dt_Dtu = ds.Tables["DTU_Page"];
                     // Only the last row's DTU_Value is read. btnSaveXml_Click writes exactly one
                     // row per table, so for files it produced this is that row. A missing
-                    // "DTU_Page" table makes the indexer return null and lands in the
-                    // NullReferenceException handler below.
+                    // "DTU_Page" table makes the indexer return null, and a table without rows
+                    // or a file that is not XML throws; each lands in the handler below.
                     Method.dtu_all = Hex.StringtoHex(Dt_Dtu.Rows[Dt_Dtu.Rows.Count - 1]["DTU_Value"].ToString(), true);
                     bRet = dtu.UpViewAll();//界面文本框刷新
                     if(!bRet)
@@ -468,7 +472,7 @@ namespace homepage
                     #endregion
                 }
             }
-            catch (System.NullReferenceException)
+            catch (System.Exception)
             {
                 MessageBox.Show("配置文件内容错误!", "加载提示");
             }

@@ -63,11 +63,13 @@ namespace homepage.Tests
                 mp.cboBaudRate.SelectedIndex = 5;
                 mp.cboStopBit.SelectedIndex = 3;
                 mp.cboCheckBit.SelectedIndex = 1;
+                mp.txtTimeOut.Text = "40000";
                 mp.btnUpdate.PerformClick();
                 Assert.Equal((short)17, mp.dgvView.Rows[4].Cells["cchlvmMPortConfigDA"].Value);
                 Assert.Equal(mp.cboBaudRate.Items[5], mp.dgvView.Rows[4].Cells["cchlvmMPortConfigBR"].Value);
                 Assert.Equal(17, Method.getMPortConfig(4).Address);
                 Assert.Equal(5, Method.getMPortConfig(4).BaudRate);
+                Assert.Equal(40000, Method.getMPortConfig(4).TimeOut);
 
                 byte[] block = mp.listtobyte();
                 mp.cboStopBit.SelectedIndex = 0;
@@ -90,6 +92,7 @@ namespace homepage.Tests
                 ad.setdgvViewUp(3);
                 ad.txtlargestADWord.Text = "4000";
                 ad.txtAlarmLimit.Text = "3500";
+                ad.txtTriggerEvent.Text = "36000";
                 ad.btnUpdate.PerformClick();
                 ad.btnCopy.PerformClick();
 
@@ -107,6 +110,7 @@ namespace homepage.Tests
                 {
                     Assert.Equal((short)4000, ad.dgvView.Rows[row].Cells["cADMax"].Value);
                     Assert.Equal((short)3500, ad.dgvView.Rows[row].Cells["cAlarmlimit"].Value);
+                    Assert.Equal(36000u, Method.getADControl((short)row).TriggerEvent);
                 }
 
                 block[3 * 16 + 3] ^= 0x01;
@@ -153,6 +157,14 @@ namespace homepage.Tests
                 Assert.Equal(msm.cboFunctionCode.Items[3], msm.dgvView.Rows[2].Cells["cFunctionCode"].Value);
                 Assert.Equal((short)99, msm.dgvView.Rows[149].Cells["cModbusMSMftmd"].Value);
                 Assert.Equal((short)8, msm.dgvView.Rows[149].Cells["cRegisterNumber"].Value);
+
+                // An empty field is refused with a message; the entry keeps what it had.
+                msm.setdgvViewUp(2);
+                msm.txtSlaveAddre.Text = "";
+                fx.Dialogs.Clear();
+                msm.btnUpdate.PerformClick();
+                Assert.Single(fx.Dialogs);
+                Assert.Equal(17, Method.getModbusMSM(2).SlaveAddre);
             });
         }
 

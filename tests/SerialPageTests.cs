@@ -50,6 +50,13 @@ namespace homepage.Tests
                     {
                         Assert.Equal(chosen[i], HomeFixture.Field<ComboBox>(port, combos[i]).SelectedIndex);
                     }
+
+                    // With auto-send on, an open that fails (no port chosen) stops the send timer.
+                    HomeFixture.Field<CheckBox>(port, "chBoxIsAutoSend").Checked = true;
+                    HomeFixture.Field<ComboBox>(port, "cboPortNum").SelectedIndex = -1;
+                    HomeFixture.Field<Button>(port, "btnOpenSerialPort").PerformClick();
+                    Assert.False(HomeFixture.Field<Timer>(port, "tmrSendDate").Enabled);
+                    HomeFixture.Field<CheckBox>(port, "chBoxIsAutoSend").Checked = false;
                 });
             }
             finally

@@ -47,6 +47,13 @@ namespace homepage.Tests
                 Assert.Equal("Saved text", msg.dgvView.Rows[3].Cells["cchlvmMsgSetInfo"].Value);
                 Assert.Equal("HW9", fx.Home.dtu.txtHWVersion.Text.TrimEnd('\0'));
                 Assert.Equal("7", time.txtCSHourOne.Text);
+
+                // A file cut short is no XML: the load says so and the program goes on.
+                File.WriteAllText(file, "<DTU><DTU_Page>");
+                fx.FileToAnswer = file;
+                HomeFixture.Field<Button>(fx.Home, "btnReadXml").PerformClick();
+                Assert.Equal(new[] { "加载提示" }, fx.Dialogs);
+                Assert.Equal("7", time.txtCSHourOne.Text);
             });
         }
     }

@@ -25,13 +25,14 @@ namespace homepage.Util
             }           
             // Append mode creates the file when it is missing and otherwise writes after the
             // existing content.
-            FileStream fs = new FileStream(path, FileMode.Append, FileAccess.Write);
+            // Both are closed even when the write throws.
+            using (FileStream fs = new FileStream(path, FileMode.Append, FileAccess.Write))
             // Encoding.Default is the system ANSI code page, so the bytes written depend on the
             // machine's settings.
-            StreamWriter sw = new StreamWriter(fs, Encoding.Default);
-            sw.Write(content);
-            sw.Close();
-            fs.Close();
+            using (StreamWriter sw = new StreamWriter(fs, Encoding.Default))
+            {
+                sw.Write(content);
+            }
            
         }
 

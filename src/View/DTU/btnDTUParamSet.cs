@@ -322,9 +322,9 @@ namespace homepage.View.DTU
             this.src.AddRange(Hex.CopyByte(hexbuf, 125, 0));
 
             // The length byte goes at offset 125 of the slot. The low seven bits hold the payload
-            // length and bit 7 is set for hex input. Ten hex bytes give 0x0A + 0x80 = 0x8A. Only
-            // lengths up to 125 fit both the payload slot and the seven-bit field.
-            state = (byte)hexbuf.Length;
+            // length and bit 7 is set for hex input. Ten hex bytes give 0x0A + 0x80 = 0x8A. A
+            // longer packet is cut to the 125 bytes that fit the slot, and its length with it.
+            state = Math.Min(hexbuf.Length, 125);
             
             if (chkHexHandshakeBag.Checked)
                 state +=(byte) (0x80);
@@ -342,7 +342,7 @@ namespace homepage.View.DTU
             hexbuf = Hex.StringtoHex(txtHexHeartbeatBag.Text, chkHexHeartbeatBag.Checked);
             this.src.AddRange(Hex.CopyByte(hexbuf, 125, 0));
 
-            state = (byte)hexbuf.Length;
+            state = Math.Min(hexbuf.Length, 125);
             if (chkHexHeartbeatBag.Checked)
                 state += (byte)(0x80);
             this.src.Add((byte)state);//length compose: | 0 | 0000 000 |
@@ -548,6 +548,8 @@ namespace homepage.View.DTU
                 else
                 {
                     rbtnIPOneCenterAddre.Checked = true;
+                    // Set in code, the button raises no Click, so its enable states are set here.
+                    rbtnIPOneCenterAddre_Click(rbtnIPOneCenterAddre, EventArgs.Empty);
                 }
                 // All 16 bytes are decoded, so any fill bytes after the value stay in the box
                 // text.

@@ -85,8 +85,8 @@ namespace homepage.View.RTU
 
         void SaveSet(short id)
         {
-            // Convert.ToInt16 throws on non-numeric text or values outside -32768..32767, and then
-            // nothing is stored.
+            // Convert.ToInt16 throws on non-numeric text or values outside -32768..32767, and
+            // Convert.ToUInt32 on times outside 0..4294967295; then nothing is stored.
             homepage.pClass.Method.setADControl(id, new homepage.POJO.RTU.ADControl( id,
                                 Convert.ToInt16(cboMode.SelectedIndex),
                                 Convert.ToInt16(txtlargestADWord.Text),
@@ -94,8 +94,8 @@ namespace homepage.View.RTU
                                 Convert.ToInt16(txtAlarmLimit.Text),
                                 Convert.ToInt16(txtlowAlarmLimit.Text),
                                 Convert.ToInt16(txtTransfiniteHysteresis.Text),
-                                (UInt32)Convert.ToInt16(txtTriggerEvent.Text),
-                                (UInt32)Convert.ToInt16(txtCycleTime.Text),
+                                Convert.ToUInt32(txtTriggerEvent.Text),
+                                Convert.ToUInt32(txtCycleTime.Text),
                                 (short)cboUpSMS.SelectedIndex,
                                 (short)cboNextSMS.SelectedIndex,
                                 (short)cboUpRelay.SelectedIndex,
@@ -119,14 +119,14 @@ namespace homepage.View.RTU
         /// <summary>
         /// Reverses timetobyte, but only to whole minutes or hours. 105 gives 300 s and 202 gives
         /// 7200 s, so 150 s packs to 102 and reads back as 120 s. Bytes of 250 and above come back
-        /// as 250.
+        /// as 50 hours.
         /// </summary>
         public static UInt32 timetou32(byte timesec)
         {
             if (timesec <= 100) { return timesec; }
             if (timesec <=200){ return (UInt32)(timesec-100)*60; }
             if (timesec <250){ return (UInt32)(timesec-200)*3600; }
-            return 250;
+            return 50 * 3600;
         }
         /// <summary>
         /// Builds the 242-byte block: 15 channels of 16 bytes each, every 16-bit field high byte

@@ -102,18 +102,27 @@ namespace homepage.View.RTU
         /// set get
         /// </summary>
         /// <param name="id"></param>
-        private void SaveSet(short id)
+        private bool SaveSet(short id)
         {
             // Convert.ToInt16 throws on empty or non-numeric text, or on a value outside
-            // -32768..32767.
-            pClass.Method.setModbusMSM(id, new ModbusMSM(id,
-                (short)cboModbusMSMPort.SelectedIndex,
-                Convert.ToInt16(txtSlaveAddre.Text),
-                (short)cboProtStan.SelectedIndex,
-                (short)cboFunctionCode.SelectedIndex,
-                Convert.ToInt16(txtHRID.Text),
-                Convert.ToInt16(txtSFMRD.Text),
-                Convert.ToInt16(txtRegisterNum.Text)));
+            // -32768..32767; the message says why, nothing is saved and false comes back.
+            try
+            {
+                pClass.Method.setModbusMSM(id, new ModbusMSM(id,
+                    (short)cboModbusMSMPort.SelectedIndex,
+                    Convert.ToInt16(txtSlaveAddre.Text),
+                    (short)cboProtStan.SelectedIndex,
+                    (short)cboFunctionCode.SelectedIndex,
+                    Convert.ToInt16(txtHRID.Text),
+                    Convert.ToInt16(txtSFMRD.Text),
+                    Convert.ToInt16(txtRegisterNum.Text)));
+            }
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+            {
+                MessageBox.Show(ex.Message);
+                return false;
+            }
+            return true;
         }
 
         /// <summary>
@@ -279,7 +288,10 @@ namespace homepage.View.RTU
         private void btnCopy_Click(object sender, EventArgs e)
         {
             short id = (short)cboId.SelectedIndex;
-            SaveSet(id);
+            if (!SaveSet(id))
+            {
+                return;
+            }
             setdgvViewDown(id);
             id++;
             SaveSet(id);

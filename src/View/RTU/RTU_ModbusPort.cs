@@ -45,12 +45,12 @@ namespace homepage.View.RTU
         //保存配置到内存
         private void SaveSet(short id)
         {
-            // The text fields must parse as Int16, so empty or non-numeric text throws. Negative
-            // interval or timeout values wrap when cast, for example −1 becomes 65535.
+            // The address must parse as Int16 and the interval and timeout as UInt16, so empty,
+            // non-numeric or out-of-range text throws.
             Method.setMPortConfig(id, new POJO.ModbusPort(id,Convert.ToInt16(txtPortAddre.Text),
                 (short)cboWorkPattern.SelectedIndex, (short)cboBaudRate.SelectedIndex, (short)cboDataBit.SelectedIndex,
                 (short)cboCheckBit.SelectedIndex, (short)cboStopBit.SelectedIndex,
-                (ushort)Convert.ToInt16(txtInspTime.Text),(ushort)Convert.ToInt16(txtTimeOut.Text)));
+                Convert.ToUInt16(txtInspTime.Text),Convert.ToUInt16(txtTimeOut.Text)));
         }
         //内存数据更新到控件显示
         public bool setdgvViewUp(short id)

@@ -35,6 +35,11 @@ namespace homepage.View.SERIAL
         /// against it.
         /// </summary>
         private int prevrcvcnt = 0;
+        /// <summary>
+        /// The handler checks comClosing and sets comListening under this lock, and the close
+        /// paths set comClosing under it, so a close cannot start between the check and the set.
+        /// </summary>
+        private readonly object comLock = new object();
         private static IniFiles ini = new IniFiles("ParamSet.ini");//实例化配置文件读写类
 
         public Port()
@@ -73,6 +78,13 @@ namespace homepage.View.SERIAL
                 {
                     if (comm.IsOpen)
                     {
+                        // As on the other close paths, a read pass under way finishes first.
+                        lock (comLock)
+                        {
+                            comClosing = true;
+                        }
+                        while (comListening)
+                            Application.DoEvents();
                         comm.Close();
 
                     }
@@ -108,7 +120,10 @@ namespace homepage.View.SERIAL
                 {
                     // Set before waiting, so no new read pass starts while the port is being
                     // closed for reconfiguration.
-                    comClosing = true;
+                    lock (comLock)
+                    {
+                        comClosing = true;
+                    }
                     while (comListening)
                         Application.DoEvents();
                     comm.Close();
@@ -175,6 +190,8 @@ namespace homepage.View.SERIAL
                 comm.NewLine = "\r\n";
                 comm.RtsEnable = true;
                 comm.DataReceived += comm_DataReceived;
+                // Auto-send stops with the port closed; opening it again starts it.
+                tmrSendDate.Enabled = false;
                 MessageBox.Show(ex.Message);
                 return false;
             }
@@ -188,7 +205,10 @@ namespace homepage.View.SERIAL
             // follows comm.IsOpen, so a failed open keeps the closed look.
             if (comm.IsOpen)
             {
-                comClosing = true;
+                lock (comLock)
+                {
+                    comClosing = true;
+                }
                 while (comListening)
                     Application.DoEvents();
                 comm.Close();
@@ -216,6 +236,8 @@ namespace homepage.View.SERIAL
                 chBoxIsNewLine.Enabled = true;
                 chBoxIsAutoSend.Enabled = true;
                 txtSendInterval.Enabled = true;
+                // Auto-send stopped by a close starts again when the port opens.
+                tmrSendDate.Enabled = chBoxIsAutoSend.Checked;
 
             }
             else
@@ -239,6 +261,7 @@ namespace homepage.View.SERIAL
                 chBoxIsNewLine.Enabled = false;
                 chBoxIsAutoSend.Enabled = false;
                 txtSendInterval.Enabled = false;
+                tmrSendDate.Enabled = false;
             }
             // Saves on every toggle, whether the open succeeded or failed.
             this.addParamSetIni();
@@ -283,8 +306,12 @@ namespace homepage.View.SERIAL
         {
             // The close paths set comClosing before they wait, so a handler call that starts
             // during a close returns at once and cannot set comListening again.
-            if (comClosing)     //如果正在关闭，忽略操作，直接返回，尽快的完成串口监听线程的一次循环
-                return;
+            lock (comLock)
+            {
+                if (comClosing)     //如果正在关闭，忽略操作，直接返回，尽快的完成串口监听线程的一次循环
+                    return;
+                comListening = true;
+            }
             try
             {
                 while (comm.BytesToRead > 0)
@@ -297,7 +324,10 @@ namespace homepage.View.SERIAL
                     byte[] readbuf = new byte[readlen];
                     received_count += readlen;
                     comm.Read(readbuf, 0, readlen);   //读取缓冲数据
-                    rcvbuffer.AddRange(readbuf);      //用来在界面上显示已经接收到的字符
+                    lock (rcvbuffer)
+                    {
+                        rcvbuffer.AddRange(readbuf);      //用来在界面上显示已经接收到的字符
+                    }
                     buffer.AddRange(readbuf);         //放到临时的缓冲数据内
                     //buffer是一个放到满的目标,获取之后 释放掉空间
                     while (buffer.Count > 10) //需要缓冲区至少够两帧的数据量
@@ -445,41 +475,46 @@ namespace homepage.View.SERIAL
             // ended), or when the previous count was over 2048. For example, one tick sees 30
             // bytes and stores prevrcvcnt=30; the next tick still sees 30 and flushes. A steady
             // stream flushes once it passes 2048 bytes.
-            if ((prevrcvcnt == rcvbuffer.Count && prevrcvcnt != 0) || (prevrcvcnt >2048))
+            // The serial thread appends under the same lock, so no bytes arrive between the copy
+            // and the clear.
+            lock (rcvbuffer)
             {
-                if (isHexShow.Checked)
+                if ((prevrcvcnt == rcvbuffer.Count && prevrcvcnt != 0) || (prevrcvcnt >2048))
                 {
-                    foreach (byte b in rcvbuffer)//显示时一位一位地以十六进制显示
+                    if (isHexShow.Checked)
                     {
-                        builder.Append(b.ToString("X2") + " ");
-                    }
-                }
-                else
-                {
-                    for (int i = 0; i < rcvbuffer.Count; i++)
-                    {
-                        // Text mode overwrites zero bytes with '_' in rcvbuffer itself, so NULs
-                        // show as a visible character.
-                        if(rcvbuffer[i]==0)
+                        foreach (byte b in rcvbuffer)//显示时一位一位地以十六进制显示
                         {
-                            rcvbuffer[i] = (byte)'_';
+                            builder.Append(b.ToString("X2") + " ");
                         }
                     }
-                    // Encoding.Default is the system ANSI code page, so bytes above 0x7F show
-                    // according to the machine's locale.
-                    builder.Append(System.Text.Encoding.Default.GetString(rcvbuffer.ToArray()));
+                    else
+                    {
+                        for (int i = 0; i < rcvbuffer.Count; i++)
+                        {
+                            // Text mode overwrites zero bytes with '_' in rcvbuffer itself, so NULs
+                            // show as a visible character.
+                            if(rcvbuffer[i]==0)
+                            {
+                                rcvbuffer[i] = (byte)'_';
+                            }
+                        }
+                        // Encoding.Default is the system ANSI code page, so bytes above 0x7F show
+                        // according to the machine's locale.
+                        builder.Append(System.Text.Encoding.Default.GetString(rcvbuffer.ToArray()));
+                    }
+                    prevrcvcnt = 0;
+                    this.Invoke(new EventHandler(delegate
+                    {
+                        txtBoxReceive.AppendText(builder.ToString());
+                        lblRcvByteNum.Text = "接收:" + received_count.ToString();
+                        builder.Length = 0;           //清空已输出的字符
+                        rcvbuffer.Clear();//清空缓冲区，避免打印过多的数据
+                    }));
                 }
-                prevrcvcnt = 0;
-                this.Invoke(new EventHandler(delegate
-                {
-                    txtBoxReceive.AppendText(builder.ToString());
-                    lblRcvByteNum.Text = "接收:" + received_count.ToString();
-                    builder.Length = 0;           //清空已输出的字符
-                    rcvbuffer.Clear();//清空缓冲区，避免打印过多的数据
-                }));
+                else
+                    prevrcvcnt = rcvbuffer.Count;
             }
-            else
-                prevrcvcnt = rcvbuffer.Count;
         }
         private void tmrSendDate_Tick(object sender, EventArgs e)
         {
