@@ -7,6 +7,7 @@ using homepage.View.RTU;
 using System;
 using System.Data;
 using homepage.View.DTU;
+using homepage.View.SERIAL;
 using homepage.pClass;
 using homepage.Util;
 
@@ -25,9 +26,9 @@ namespace homepage
         /// These page forms are created once and reused for the form's whole life. Switching pages
         /// only moves them in and out of pnlContent.
         /// </summary>
-        public View.DTU.btnDTUParamSet dtu = new btnDTUParamSet();//DTU配置显示窗口
+        public btnDTUParamSet dtu = new btnDTUParamSet();//DTU配置显示窗口
         public RTUParamSet rtu = new RTUParamSet();//RTU配置显示窗口
-        public View.SERIAL.Port port = new homepage.View.SERIAL.Port();//串口数据
+        public Port port = new Port();//串口数据
 
         /// <summary>
         /// 首页面函数
@@ -173,8 +174,7 @@ namespace homepage
         {
             if (cob.Items.Count > 0)
             {
-                string comboBoxItem = "";
-                comboBoxItem = cob.Name + ".Items"; //comboBox1.Items
+                string comboBoxItem = cob.Name + ".Items"; //comboBox1.Items
                 if (resources.GetString(comboBoxItem) != null)
                 {
                     // Item texts use indexed keys: the first item is "<name>.Items" and later
@@ -184,7 +184,6 @@ namespace homepage
                 }
                 for (int i = 1; i < cob.Items.Count; i++)
                 {
-                    comboBoxItem = cob.Name + ".Items"; //comboBox1.Items
                     // The presence check is on the unindexed key, while the value read is the
                     // indexed key.
                     if (resources.GetString(comboBoxItem) != null)
@@ -290,7 +289,6 @@ namespace homepage
             this.SetLang(lang, rtu.rtu_ad, rtu.rtu_ad.GetType());
             this.SetLang(lang, rtu.rtu_time, rtu.rtu_time.GetType());
             this.SetLang(lang, rtu.rtu_timing, rtu.rtu_timing.GetType());
-            this.SetLang(lang, rtu.rtu_mp, rtu.rtu_mp.GetType());
             this.SetLang(lang, port, port.GetType());
         }
 
@@ -340,7 +338,7 @@ namespace homepage
                 OpenFileDialog dialog = new OpenFileDialog();
                 dialog.Title = "读取XML配置文件";
                 dialog.AddExtension = true;
-                dialog.Filter = " zml files(*.xml)|*.xml";
+                dialog.Filter = " xml files(*.xml)|*.xml";
                 dialog.FilterIndex = 2;
                 dialog.RestoreDirectory = true;
                 if (dialog.ShowDialog() == DialogResult.OK)
@@ -484,7 +482,7 @@ namespace homepage
             dialog.AddExtension = true;
             // The user is asked before an existing file is replaced.
             dialog.OverwritePrompt = true;
-            dialog.Filter = " zml files(*.xml)|*.xml";
+            dialog.Filter = " xml files(*.xml)|*.xml";
             dialog.FilterIndex = 2;
             dialog.RestoreDirectory = true;
             if (dialog.ShowDialog() == DialogResult.OK)
@@ -504,7 +502,7 @@ namespace homepage
                 #endregion
 
                 #region 短信设置
-                DataTable MSG = new DataTable("RTU_MessageSet"); ;
+                DataTable MSG = new DataTable("RTU_MessageSet");
                 byte[] MSG_PARA = rtu.rtu_msg.listtobyte();//返回数据
                 MSG.Columns.Add("rtu_MessageSet_Value");//创建复制Msg指定行数据，行名为rtu_MessageSet_Value
                 DataRow DR_MSG = MSG.NewRow();

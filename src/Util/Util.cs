@@ -1,10 +1,8 @@
-using homepage.View;
 using DTU = homepage.View.DTU;
 using homepage.View.RTU;
 using homepage.View.SERIAL;
 using System;
 using System.Collections.Generic;
-using System.Linq;
 
 namespace homepage.Util
 {
@@ -100,9 +98,8 @@ namespace homepage.Util
                     buf[length++] = src[i];
                 }
             }
-            UInt16 crc;
             //计算CRC
-            crc = CRC.CreateCRC(buf, length);
+            UInt16 crc = CRC.CreateCRC(buf, length);
             buf[length++] = (byte)(((crc) >> 8) & 0xFF);
             buf[length++] = (byte)(((crc) >> 0) & 0xFF);
             buf[length++] = 0x02;
@@ -119,9 +116,7 @@ namespace homepage.Util
         {
             // This overload uses the globally configured addresses in Pvariable, so the current
             // values there decide where the frame goes.
-            UInt16 rcvaddr = Pvariable.rcvaddr;
-            UInt16 sndaddr = Pvariable.sendaddr;
-            return DTU_Send(rcvaddr, sndaddr, code1, code2, src);
+            return DTU_Send(Pvariable.rcvaddr, Pvariable.sendaddr, code1, code2, src);
         }
         /// <summary>
         /// 通过协议报文格式通过串口发送数据
@@ -167,9 +162,7 @@ namespace homepage.Util
         /// <returns>true表示成功，false表示失败</returns>
         public static bool DTU_Send(byte code1, byte code2, UInt32 regstart, UInt16 reglen, byte[] src)
         {
-            UInt16 rcvaddr = Pvariable.rcvaddr;
-            UInt16 sndaddr = Pvariable.sendaddr;
-            return DTU_Send(rcvaddr, sndaddr, code1, code2, regstart, reglen, src);
+            return DTU_Send(Pvariable.rcvaddr, Pvariable.sendaddr, code1, code2, regstart, reglen, src);
         }
         /// <summary>
         /// 解析协议报文数据
@@ -185,7 +178,7 @@ namespace homepage.Util
             byte code2;
             UInt16 l = 0;
             /*判断数据长度是否满足最小长度要求*/
-            if (src.Count() < 12) 
+            if (src.Count < 12) 
             {
                 return 0;
             }
@@ -208,7 +201,7 @@ namespace homepage.Util
                 return -2;
             }
             /*判断缓存中是否已经存入该报文的所有数据，未存入则返回0字节数，下一次继续解析*/
-            if (srclen > src.Count())
+            if (srclen > src.Count)
             {
                 return 0;
             }

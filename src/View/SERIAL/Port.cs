@@ -48,10 +48,10 @@ namespace homepage.View.SERIAL
         }
         private void Port_Load(object sender, EventArgs e)
         {
-            string[] str = SerialPort.GetPortNames();
+            string[] portNames = SerialPort.GetPortNames();
 
-            Array.Sort(str);
-            cboPortNum.Items.AddRange(str);
+            Array.Sort(portNames);
+            cboPortNum.Items.AddRange(portNames);
             // IndexOf returns -1 when the text is missing, which leaves that box with no
             // selection.
             cboPortNum.SelectedIndex = cboPortNum.Items.Count > 0 ? 0 : -1;//初始化时，使缺省值为第一个串口
@@ -136,7 +136,7 @@ namespace homepage.View.SERIAL
                 comm.ReadBufferSize = 40960;
                 // Text that matches no case leaves the previous StopBits in place. The Parity
                 // switch below works the same way.
-                switch (comboBoxStopBit.Text.ToString())
+                switch (comboBoxStopBit.Text)
                 {
                     case "1":
                         comm.StopBits = StopBits.One;
@@ -151,7 +151,7 @@ namespace homepage.View.SERIAL
                         break;
                 }
 
-                switch (comboBoxParity.Text.ToString())
+                switch (comboBoxParity.Text)
                 {
                     case "Even":
                         comm.Parity = Parity.Even;
@@ -272,7 +272,7 @@ namespace homepage.View.SERIAL
             if (chBoxIsHex.Checked)//是否16进制发送
             {
                 // 从左到右的匹配，每两位十六进制字符为一个字节。
-                MatchCollection col = System.Text.RegularExpressions.Regex.Matches(txtBoxSend.Text, "(?i)[\\da-f]{2}");
+                MatchCollection col = Regex.Matches(txtBoxSend.Text, "(?i)[\\da-f]{2}");
                 List<byte> Hex_buffer = new List<byte>();
                 foreach (Match match in col)
                     Hex_buffer.Add(Convert.ToByte(match.Value, 16));
@@ -336,14 +336,14 @@ namespace homepage.View.SERIAL
                         // time until a 0x01 reaches the head.
                         if (buffer[0] == 0x01)//只判断第一位
                         {
-                            int addr = Util.Util.Deal_CodeOne(buffer);//这里进行解包
-                            if (addr == 0)    //等于0则说明担心和粘包 结束这一次缓冲区处理过程,等待全部接完，再来处理
+                            int framelen = Util.Util.Deal_CodeOne(buffer);//这里进行解包
+                            if (framelen == 0)    //等于0则说明担心和粘包 结束这一次缓冲区处理过程,等待全部接完，再来处理
                             {
                                 break;
                             }
-                            else if (addr > 0)//大于0 直接移除现在的命令包（长度大于0），保留任务进度表
+                            else if (framelen > 0)//大于0 直接移除现在的命令包（长度大于0），保留任务进度表
                             {
-                                buffer.RemoveRange(0, addr);
+                                buffer.RemoveRange(0, framelen);
                             }
                             else
                             {
@@ -501,7 +501,7 @@ namespace homepage.View.SERIAL
                         }
                         // Encoding.Default is the system ANSI code page, so bytes above 0x7F show
                         // according to the machine's locale.
-                        builder.Append(System.Text.Encoding.Default.GetString(rcvbuffer.ToArray()));
+                        builder.Append(Encoding.Default.GetString(rcvbuffer.ToArray()));
                     }
                     prevrcvcnt = 0;
                     this.Invoke(new EventHandler(delegate
@@ -596,7 +596,7 @@ namespace homepage.View.SERIAL
             if (chkIsAutoSave.Checked)
             {
                 string addstring = "\n---------------------------------------------------------------------------------\n" + DateTime.Now.ToLocalTime().ToString() + "      Send:" + send_count + "      Rcv:" + received_count + "\n---------------------------------------------------------------------------------\n" + txtBoxReceive.Text;
-                Util.TxtFiles.CreateFile(addstring);
+                TxtFiles.CreateFile(addstring);
             }
 
         }
@@ -610,7 +610,7 @@ namespace homepage.View.SERIAL
             ushort addr;
             // Only text that parses as 0–65535 updates Pvariable.rcvaddr. Empty or invalid text
             // keeps the previous value.
-            if (ushort.TryParse(this.txtSndAddr.Text.ToString(), out addr))
+            if (ushort.TryParse(this.txtSndAddr.Text, out addr))
                 Pvariable.rcvaddr = addr;
         }
 
