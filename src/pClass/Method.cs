@@ -190,7 +190,7 @@ namespace homepage.pClass
                 // Encoding.Default is the system ANSI code page, so the stored template bytes
                 // depend on the machine's locale. The leading label is numbered from 1 while the
                 // row id starts at 0, e.g. row 0 reads channel 1.
-                dtdgvMsgSet.Add(new MessageSet((short)a, System.Text.Encoding.Default.GetBytes("通道" + (a + 1) + "-%S2@:GSM:%D1@;VCC:%D6.2@V;Temp:%D5@;AI1:%D7@.")));
+                dtdgvMsgSet.Add(new MessageSet((short)a, Encoding.Default.GetBytes("通道" + (a + 1) + "-%S2@:GSM:%D1@;VCC:%D6.2@V;Temp:%D5@;AI1:%D7@.")));
             }
 
         }

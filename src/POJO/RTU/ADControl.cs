@@ -36,9 +36,7 @@ namespace homepage.POJO.RTU
             this.channel = channel;
             this.mode = mode;
             this.adMax = adMax;
-            // Goes through the AdMin property rather than the field. The setter only assigns the
-            // field, so the result is the same as the other lines.
-            this.AdMin = adMin;
+            this.adMin = adMin;
             this.upAlarmLimit = upAlarmLimit;
             this.lowAlarmLimit = lowAlarmLimit;
             this.transfiniteHysteresis = transfiniteHysteresis;

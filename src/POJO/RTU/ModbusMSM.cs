@@ -13,9 +13,9 @@ namespace homepage.POJO.RTU
         private short slaveAddre;
         private short protStan;
         private short functionCode;
-        private short HRID;
+        private short hrid;
         private short registerNum;
-        private short SFMRD;
+        private short sfmrd;
 
         /// <summary>
         /// The parameter order differs from the field order: SFMRD comes before registerNum. Both
@@ -28,8 +28,8 @@ namespace homepage.POJO.RTU
             this.slaveAddre = slaveAddre;
             this.protStan = protStan;
             this.functionCode = functionCode;
-            this.HRID = HRID;
-            this.SFMRD = SFMRD;
+            this.hrid = HRID;
+            this.sfmrd = SFMRD;
             this.registerNum = registerNum;
         }
 
@@ -63,22 +63,16 @@ namespace homepage.POJO.RTU
             set { functionCode = value; }
         }
 
-        /// <summary>
-        /// The property name carries a 1 suffix because the field already uses the name HRID.
-        /// </summary>
-        public short HRID1
+        public short HRID
         {
-            get { return HRID; }
-            set { HRID = value; }
+            get { return hrid; }
+            set { hrid = value; }
         }
 
-        /// <summary>
-        /// The property name carries a 1 suffix because the field already uses the name SFMRD.
-        /// </summary>
-        public short SFMRD1
+        public short SFMRD
         {
-            get { return SFMRD; }
-            set { SFMRD = value; }
+            get { return sfmrd; }
+            set { sfmrd = value; }
         }
 
         public short RegisterNum

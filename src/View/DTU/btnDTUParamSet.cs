@@ -69,7 +69,7 @@ namespace homepage.View.DTU
         {
  
             // A fresh block on every call, so bytes in the gaps between sections stay 0.
-            byte[] cfg = new byte[1024];
+            byte[] cfg = new byte[regnum];
             int index = 0;
       
             int reg_start;
@@ -95,7 +95,7 @@ namespace homepage.View.DTU
 
             #endregion
             #region 工作模式
-            reg_start = index = (ushort)(Pvariable.Page0 + 40);
+            reg_start = index = Pvariable.Page0 + 40;
             cfg[index++] = (byte)cboModeSelect.SelectedIndex;
             cfg[index++] = (byte)cboTransMode.SelectedIndex;
             cfg[index++] = (byte)cboMethodJoints.SelectedIndex;
@@ -130,7 +130,7 @@ namespace homepage.View.DTU
             cfg[index++] = (byte)(tmp & 0x00ff);           
             #endregion
             #region 通讯参数
-            reg_start = index = (ushort)(Pvariable.Page0 + 64);
+            reg_start = index = Pvariable.Page0 + 64;
             cfg[index++] = (byte)cboRS232BaudRate.SelectedIndex;
             cfg[index++] = (byte)cboRS232DataBit.SelectedIndex;
             cfg[index++] = (byte)cboStopBit.SelectedIndex;
@@ -194,8 +194,7 @@ namespace homepage.View.DTU
             reg_start = index = Pvariable.Page1+64;
             this.src.Clear();
             this.src.Add((byte)(chkIPOneNetworkEnable.Checked==false ? 0x00 : 0x01));
-            byte STATE=0x00;
-            STATE = 0x00;
+            byte STATE = 0x00;
             if (rbtnIPOneDomainName.Checked)
             {
                 if (chkIPOneDNSRCustom.Checked)
@@ -233,7 +232,7 @@ namespace homepage.View.DTU
 
             #endregion
             #region server3
-            reg_start = index = (ushort)(Pvariable.Page1 + 156);
+            reg_start = index = Pvariable.Page1 + 156;
             this.src.Clear();
             this.src.Add((byte)(this.chkIPTwoNetworkEnable.Checked == false ? 0x00 : 0x01));
             STATE = 0x00; 
@@ -278,7 +277,7 @@ namespace homepage.View.DTU
 
             #region 管理员参数
             #region 管理员手机设定
-            reg_start = index = (ushort)(Pvariable.Page2);
+            reg_start = index = Pvariable.Page2;
             this.src.Clear();
             this.src.AddRange(Hex.StringtoHex(txtActivationNum.Text, 16, false, 0x00));
             this.src.AddRange(Hex.StringtoHex(txtPhoneNum.Text, 16, false, 0x00));
@@ -290,7 +289,7 @@ namespace homepage.View.DTU
             }
             #endregion
             #region 成员配置手机设定
-            reg_start = index = (ushort)(Pvariable.Page2 + 56);
+            reg_start = index = Pvariable.Page2 + 56;
             this.src.Clear();
             this.src.AddRange(Hex.StringtoHex(txtMembersOne.Text, 16, false, 0x00));
             this.src.AddRange(Hex.StringtoHex(txtMembersTwo.Text, 16, false, 0x00));
@@ -302,7 +301,7 @@ namespace homepage.View.DTU
             }
             #endregion
             #region 管理员密码
-            reg_start = index = (ushort)(Pvariable.Page2 + 112);
+            reg_start = index = Pvariable.Page2 + 112;
             this.src.Clear();
             this.src.AddRange(Hex.StringtoHex(txtAdmin.Text, 16, false, 0x00));
             this.src.AddRange(Hex.StringtoHex(txtPassword.Text, 16, false, 0x00));
@@ -316,7 +315,7 @@ namespace homepage.View.DTU
 
             #region 用户状态
             // Page3 holds two 128-byte packet slots, at 0 and at 128.
-            reg_start = index = (ushort)(Pvariable.Page3);
+            reg_start = index = Pvariable.Page3;
             this.src.Clear();
             byte[] hexbuf = Hex.StringtoHex(txtHexHandshakeBag.Text,chkHexHandshakeBag.Checked);
             this.src.AddRange(Hex.CopyByte(hexbuf, 125, 0));
@@ -327,7 +326,7 @@ namespace homepage.View.DTU
             state = Math.Min(hexbuf.Length, 125);
             
             if (chkHexHandshakeBag.Checked)
-                state +=(byte) (0x80);
+                state += 0x80;
             this.src.Add((byte)state);//length compose: | 0 | 0000 000 |
 
             this.src.AddRange(Util.Util.Numtobyte(CRC.CreateCRC(this.src.ToArray(), 0)));
@@ -337,14 +336,14 @@ namespace homepage.View.DTU
             }
             #endregion
             #region 状态传输协议带
-            reg_start = index = (ushort)(Pvariable.Page3 + 128);
+            reg_start = index = Pvariable.Page3 + 128;
             this.src.Clear();
             hexbuf = Hex.StringtoHex(txtHexHeartbeatBag.Text, chkHexHeartbeatBag.Checked);
             this.src.AddRange(Hex.CopyByte(hexbuf, 125, 0));
 
             state = Math.Min(hexbuf.Length, 125);
             if (chkHexHeartbeatBag.Checked)
-                state += (byte)(0x80);
+                state += 0x80;
             this.src.Add((byte)state);//length compose: | 0 | 0000 000 |
 
             this.src.AddRange(Util.Util.Numtobyte(CRC.CreateCRC(this.src.ToArray(), 0)));
@@ -653,7 +652,6 @@ namespace homepage.View.DTU
             index = Pvariable.Page3;
             // One builder serves both packet slots.
             StringBuilder sb = new StringBuilder(120404); //初始化120K个字符
-            sb.Length = 0;
             // 125 payload + 1 length + 2 CRC = the whole 128-byte slot.
             if (CRC.CreateCRC(cfg, index, 128) == 0)
             {
@@ -795,8 +793,7 @@ namespace homepage.View.DTU
         }
         private void btnRead_Click(object sender, EventArgs e)
         {
-            Byte[] data=null;
-            Util.Util.DTU_Send(0x00, 0x01, data);  
+            Util.Util.DTU_Send(0x00, 0x01, null);
          
 
         }
@@ -920,8 +917,7 @@ namespace homepage.View.DTU
             // The six cbxlevel items map by position to these levels. The fourth item with
             // txtEquip "2" sends "AT+DEBUG=300,2\r\n". txtEquip is sent as typed.
             int[] level={0,100,200,300,500,900};
-            string command;
-            command = "AT+DEBUG="
+            string command = "AT+DEBUG="
                 + level[cbxlevel.SelectedIndex % 7].ToString()
                 + "," + this.txtEquip.Text + "\r\n";
 
@@ -932,8 +928,7 @@ namespace homepage.View.DTU
         {
             // Same level table, with 0 in place of the txtEquip value.
             int[] level = { 0, 100, 200, 300, 500, 900 };
-            string command;
-            command = "AT+DEBUG="
+            string command = "AT+DEBUG="
                 + level[cbxlevel.SelectedIndex % 7].ToString()
                 + ",0\r\n";
             Util.Util.port_Send(command);
@@ -949,8 +944,7 @@ namespace homepage.View.DTU
         {
             UInt16 iData = 0;
             string info = "短信指令：";
-            string str = "";
-            str = "\r\n1:密码和管理员手机号";
+            string str = "\r\n1:密码和管理员手机号";
             info += str;
             str = "\r\n  查询指令:*JY#01#";
             str += textBox1.Text;

@@ -1,11 +1,10 @@
 using System;
 using System.Windows.Forms;
-using homepage.View;
 
 
 namespace homepage.View.RTU
 {
-    public partial class RTUParamSet : System.Windows.Forms.Form
+    public partial class RTUParamSet : Form
     {
         #region Private Member
         /// <summary>

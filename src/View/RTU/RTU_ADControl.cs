@@ -4,6 +4,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
+using homepage.pClass;
+using homepage.POJO.RTU;
+using homepage.Util;
 
 namespace homepage.View.RTU
 {
@@ -16,11 +19,11 @@ namespace homepage.View.RTU
 
         private void ADControl_Load(object sender, EventArgs e)
         {
-            homepage.pClass.Method.dgvADControlAdd(listnum);
+            Method.dgvADControlAdd(listnum);
             setdgvViewUp(0);
             // Each row is added before setdgvViewDown fills it, because that method returns false
             // for a row that does not exist yet.
-            for (int i=0;i < homepage.pClass.Method.dtdgvADControl.Count;i++)
+            for (int i=0;i < Method.dtdgvADControl.Count;i++)
             {
                 dgvView.Rows.Add();
                 setdgvViewDown((short)i);
@@ -31,7 +34,7 @@ namespace homepage.View.RTU
         public bool setdgvViewUp(short id)
         {
 
-            homepage.POJO.RTU.ADControl tmp = homepage.pClass.Method.getADControl(id);
+            ADControl tmp = Method.getADControl(id);
             if (tmp == null)
                 return false;
             // Setting SelectedIndex from code does not raise SelectionChangeCommitted, so this
@@ -56,7 +59,7 @@ namespace homepage.View.RTU
         public bool setdgvViewDown(short id)
         {
 
-            homepage.POJO.RTU.ADControl tmp =homepage.pClass.Method.getADControl(id);
+            ADControl tmp =Method.getADControl(id);
             if (tmp == null)
             {
                 return false;
@@ -87,7 +90,7 @@ namespace homepage.View.RTU
         {
             // Convert.ToInt16 throws on non-numeric text or values outside -32768..32767, and
             // Convert.ToUInt32 on times outside 0..4294967295; then nothing is stored.
-            homepage.pClass.Method.setADControl(id, new homepage.POJO.RTU.ADControl( id,
+            Method.setADControl(id, new ADControl(id,
                                 Convert.ToInt16(cboMode.SelectedIndex),
                                 Convert.ToInt16(txtlargestADWord.Text),
                                 Convert.ToInt16(txtMinimumAdWord.Text),
@@ -113,7 +116,7 @@ namespace homepage.View.RTU
             if (timesec < 100) { return (byte)timesec; }
             if (timesec < 100 * 60) { return (byte)(100 + (timesec / 60)); }
             if (timesec < 50 * 3600) { return (byte)(200 + (timesec / 3600)); }
-            return (byte)250;
+            return 250;
         }
 
         /// <summary>
@@ -135,16 +138,15 @@ namespace homepage.View.RTU
         /// </summary>
         public byte[] listtobyte()
         {
-             byte[] result = new byte[regnum];
-            
+            byte[] result = new byte[regnum];
             int i = 0;
-            if (homepage.pClass.Method.dtdgvADControl.Count != listnum)
+            if (Method.dtdgvADControl.Count != listnum)
             {
                 return null;
             }
-            for (short k=0;k<homepage.pClass.Method.dtdgvADControl.Count;k++)
+            for (short k=0;k<Method.dtdgvADControl.Count;k++)
             {
-                homepage.POJO.RTU.ADControl tmp = homepage.pClass.Method.getADControl(k);
+                ADControl tmp = Method.getADControl(k);
                 // The mode fills both bytes of the first word; bytetolist reads the first and
                 // skips the second.
                 result[i++] = (byte)(tmp.Mode & 0xFF);
@@ -159,31 +161,30 @@ namespace homepage.View.RTU
                 result[i++] = (byte)(tmp.LowAlarmLimit & 0xFF);
                 result[i++] = (byte)((tmp.TransfiniteHysteresis>>8) & 0xFF);
                 result[i++] = (byte)(tmp.TransfiniteHysteresis & 0xFF);
-                UInt16 tmpui16;
+                UInt16 actionWord;
                 // Timing word: packed trigger time in the high byte, packed cycle time in the low
                 // byte.
-                UInt16 tmpui16_2 = timetobyte(tmp.TriggerEvent);
-                tmpui16_2 <<= 8;
-                tmpui16_2 |= timetobyte(tmp.CycleTime);
+                UInt16 timeWord = timetobyte(tmp.TriggerEvent);
+                timeWord <<= 8;
+                timeWord |= timetobyte(tmp.CycleTime);
                 
                 // Action word of four 4-bit indices, from high to low UpSMS, UpRelay, NextSMS,
                 // NextRelay. For example 1, 2, 3, 4 give 0x1234. An index above 15 would lose its
                 // upper bits to the mask.
-                tmpui16 = (byte)(tmp.UpSMS & 0x0F);
-                tmpui16 <<= 4;
-                tmpui16 |= (byte)(tmp.UpRelay & 0x0F);
-                tmpui16 <<= 4;
-                tmpui16 |= (byte)(tmp.NextSMS & 0x0F);
-                tmpui16 <<= 4;
-                tmpui16 |= (byte)(tmp.NextRelay & 0x0F);
+                actionWord = (byte)(tmp.UpSMS & 0x0F);
+                actionWord <<= 4;
+                actionWord |= (byte)(tmp.UpRelay & 0x0F);
+                actionWord <<= 4;
+                actionWord |= (byte)(tmp.NextSMS & 0x0F);
+                actionWord <<= 4;
+                actionWord |= (byte)(tmp.NextRelay & 0x0F);
                 
-                result[i++] = (byte)((tmpui16_2 >> 8) & 0xFF);
-                result[i++] = (byte)(tmpui16_2 & 0xFF);
-                result[i++] = (byte)((tmpui16 >> 8) & 0xFF);
-                result[i++] = (byte)(tmpui16 & 0xFF);
+                result[i++] = (byte)((timeWord >> 8) & 0xFF);
+                result[i++] = (byte)(timeWord & 0xFF);
+                result[i++] = (byte)((actionWord >> 8) & 0xFF);
+                result[i++] = (byte)(actionWord & 0xFF);
             }
-            UInt16 crc;
-            crc = homepage.Util.CRC.CreateCRC(result, i);
+            UInt16 crc = CRC.CreateCRC(result, i);
             result[i++] = (byte)((crc>>8)&0xFF);
             result[i++] = (byte)(crc & 0xFF);
             return result;
@@ -197,23 +198,22 @@ namespace homepage.View.RTU
         /// </summary>
         public static bool bytetolist(byte[] src)
         {
-            bool result = true;
             if (src.Length != regnum)
             {
                 return false;
             }
-            if (homepage.pClass.Method.dtdgvADControl.Count != listnum)
+            if (Method.dtdgvADControl.Count != listnum)
             {
                 return false;
             }
-            if (homepage.Util.CRC.CreateCRC(src, regnum) != 0)
+            if (CRC.CreateCRC(src, regnum) != 0)
             {
                 return false;
             }
             int i = 0;
-            for (short k = 0; k < homepage.pClass.Method.dtdgvADControl.Count; k++)
+            for (short k = 0; k < Method.dtdgvADControl.Count; k++)
             {
-                homepage.POJO.RTU.ADControl tmp = homepage.pClass.Method.getADControl(k);
+                ADControl tmp = Method.getADControl(k);
                 tmp.Mode = src[i++];
                 i++;
                 tmp.AdMax = src[i++];
@@ -237,7 +237,7 @@ namespace homepage.View.RTU
                 tmp.NextRelay = (short)(src[i] & 0x0F);
                 i++;
             }
-            return result;
+            return true;
         }
         private void cboId_SelectionChangeCommitted(object sender, EventArgs e)
         {
@@ -278,16 +278,14 @@ namespace homepage.View.RTU
 
         private void btnRead_Click(object sender, EventArgs e)
         {
-            byte[] data = null;
             // Read and write address the same block, regnum bytes from regstart; only the first
             // argument differs, 0 here and 0x40 for write.
-            Util.Util.DTU_Send(0, 2, regstart, regnum, data);
+            Util.Util.DTU_Send(0, 2, regstart, regnum, null);
         }
 
         private void btnWrite_Click(object sender, EventArgs e)
         {
-            byte[] data = null;
-            data = listtobyte();
+            byte[] data = listtobyte();
             
             Util.Util.DTU_Send(0x40, 2, regstart, regnum, data);
 
@@ -306,7 +304,7 @@ namespace homepage.View.RTU
                 rupdataflag = (ushort)(rupdataflag & 0xFE);
                 this.Invoke(new System.EventHandler(delegate
                 {
-                    for (int i = 0; i < homepage.pClass.Method.dtdgvADControl.Count; i++)
+                    for (int i = 0; i < Method.dtdgvADControl.Count; i++)
                     {
                         setdgvViewDown((short)i);
 

@@ -1,6 +1,8 @@
 using System;
 using System.Windows.Forms;
+using homepage.pClass;
 using homepage.POJO.RTU;
+using homepage.Util;
 
 namespace homepage.View.RTU
 {
@@ -33,10 +35,10 @@ namespace homepage.View.RTU
         {
             // The entry list must exist before any row is filled, because both setdgvView methods
             // return false when getModbusMSM finds no entry.
-            pClass.Method.dgvModbusMSMAdd(listnum);
+            Method.dgvModbusMSMAdd(listnum);
 
             setdgvViewUp(0);
-            for (int i = 0; i < pClass.Method.dtdgvModbusMSM.Count; i++)
+            for (int i = 0; i < Method.dtdgvModbusMSM.Count; i++)
             {
                 // Each row is added before it is filled, since setdgvViewDown refuses an index
                 // past the last row.
@@ -47,13 +49,11 @@ namespace homepage.View.RTU
         }
 
         /// <summary>
-        /// set the view up get
+        /// Shows entry id in the edit controls; false when there is no such entry.
         /// </summary>
-        /// <param name="id"></param>
-        /// <returns></returns>
         public bool setdgvViewUp(short id)
         {
-            ModbusMSM cb = pClass.Method.getModbusMSM(id);
+            ModbusMSM cb = Method.getModbusMSM(id);
             if (cb == null)
             {
                 return false;
@@ -63,20 +63,18 @@ namespace homepage.View.RTU
             cboProtStan.SelectedIndex = cb.ProtStan;
             cboFunctionCode.SelectedIndex = cb.FunctionCode;
             txtSlaveAddre.Text = cb.SlaveAddre.ToString();
-            txtHRID.Text = cb.HRID1.ToString();
-            txtSFMRD.Text = cb.SFMRD1.ToString();
+            txtHRID.Text = cb.HRID.ToString();
+            txtSFMRD.Text = cb.SFMRD.ToString();
             txtRegisterNum.Text = cb.RegisterNum.ToString();
             return true;
         }
 
         /// <summary>
-        /// set the view down get
+        /// Shows entry id in its grid row; false when the entry or the row is missing.
         /// </summary>
-        /// <param name="id"></param>
-        /// <returns></returns>
         public bool setdgvViewDown(short id)
         {
-            ModbusMSM cb = pClass.Method.getModbusMSM(id);
+            ModbusMSM cb = Method.getModbusMSM(id);
             if (cb == null)
             {
                 return false;
@@ -92,23 +90,22 @@ namespace homepage.View.RTU
             dgvView.Rows[id].Cells["cModbusMSMftmd"].Value = cb.SlaveAddre;
             dgvView.Rows[id].Cells["cProtocolStandard"].Value = cboProtStan.Items[cb.ProtStan];
             dgvView.Rows[id].Cells["cFunctionCode"].Value = cboFunctionCode.Items[cb.FunctionCode];
-            dgvView.Rows[id].Cells["cHostStartAddress"].Value = cb.HRID1;
-            dgvView.Rows[id].Cells["cFromMachineStartAddress"].Value = cb.SFMRD1;
+            dgvView.Rows[id].Cells["cHostStartAddress"].Value = cb.HRID;
+            dgvView.Rows[id].Cells["cFromMachineStartAddress"].Value = cb.SFMRD;
             dgvView.Rows[id].Cells["cRegisterNumber"].Value = cb.RegisterNum;
             return true;
         }
 
         /// <summary>
-        /// set get
+        /// Stores the edit controls as entry id.
         /// </summary>
-        /// <param name="id"></param>
         private bool SaveSet(short id)
         {
             // Convert.ToInt16 throws on empty or non-numeric text, or on a value outside
             // -32768..32767; the message says why, nothing is saved and false comes back.
             try
             {
-                pClass.Method.setModbusMSM(id, new ModbusMSM(id,
+                Method.setModbusMSM(id, new ModbusMSM(id,
                     (short)cboModbusMSMPort.SelectedIndex,
                     Convert.ToInt16(txtSlaveAddre.Text),
                     (short)cboProtStan.SelectedIndex,
@@ -151,34 +148,34 @@ namespace homepage.View.RTU
             {
                 return null;
             }
-            short data1 = 0;    //temporary data buffer
+            short address = 0;
             byte[] senddata = new byte[senlen];
             byte[] senddata1 = new byte[12];
             int cs = 0;
             int data1i = 0;
-            if (pClass.Method.dtdgvModbusMSM.Count != listnum)
+            if (Method.dtdgvModbusMSM.Count != listnum)
             {
                 return null;
             }
             for (short i = listi1; i < listi2; i++)
             {
-                ModbusMSM dsdl = pClass.Method.getModbusMSM(i);
+                ModbusMSM entry = Method.getModbusMSM(i);
                 data1i = 0;
-                senddata1[data1i++] = (byte)(dsdl.SlaveAddre & 0xff);
-                senddata1[data1i++] = (byte)(dsdl.ProtStan & 0xff);
-                senddata1[data1i++] = (byte)(dsdl.Port & 0xff);
-                senddata1[data1i++] = (byte)(dsdl.FunctionCode & 0xff);
+                senddata1[data1i++] = (byte)(entry.SlaveAddre & 0xff);
+                senddata1[data1i++] = (byte)(entry.ProtStan & 0xff);
+                senddata1[data1i++] = (byte)(entry.Port & 0xff);
+                senddata1[data1i++] = (byte)(entry.FunctionCode & 0xff);
                 // The screen shows addresses counted from 1 and the device counts from 0, so 100
                 // is sent as 0x0063. A value of 0 or below is sent as 0.
-                data1 = (short)(dsdl.HRID1 > 0 ? dsdl.HRID1 - 1 : 0);
-                senddata1[data1i++] = (byte)(data1 >> 8 & 0xff);
-                senddata1[data1i++] = (byte)(data1 & 0xff);
-                data1 = (short)(dsdl.SFMRD1 > 0 ? dsdl.SFMRD1 - 1 : 0);
-                senddata1[data1i++] = (byte)(data1 >> 8 & 0xff);
-                senddata1[data1i++] = (byte)(data1 & 0xff);
-                senddata1[data1i++] = (byte)((dsdl.RegisterNum >> 8) & 0xff);
-                senddata1[data1i++] = (byte)(dsdl.RegisterNum & 0xff);
-                ushort crc = homepage.Util.CRC.CreateCRC(senddata1, data1i);
+                address = (short)(entry.HRID > 0 ? entry.HRID - 1 : 0);
+                senddata1[data1i++] = (byte)(address >> 8 & 0xff);
+                senddata1[data1i++] = (byte)(address & 0xff);
+                address = (short)(entry.SFMRD > 0 ? entry.SFMRD - 1 : 0);
+                senddata1[data1i++] = (byte)(address >> 8 & 0xff);
+                senddata1[data1i++] = (byte)(address & 0xff);
+                senddata1[data1i++] = (byte)((entry.RegisterNum >> 8) & 0xff);
+                senddata1[data1i++] = (byte)(entry.RegisterNum & 0xff);
+                ushort crc = CRC.CreateCRC(senddata1, data1i);
                 senddata1[data1i++] = (byte)((crc >> 8) & 0xff);
                 senddata1[data1i++] = (byte)(crc & 0xff);
                 for (int j = 0; j < data1i; j++)
@@ -195,11 +192,11 @@ namespace homepage.View.RTU
         /// </summary>
         public static bool bytetolist(short sendindex, byte[] src)
         {
-            if (pClass.Method.dtdgvModbusMSM.Count != listnum)
+            if (Method.dtdgvModbusMSM.Count != listnum)
             {
                 return false;
             }
-            short data1;
+            short address;
             byte[] data = new byte[12];
             int ds = 0;
             int si = 0;
@@ -222,7 +219,7 @@ namespace homepage.View.RTU
 
             for (short i = listi1; i < listi2; i++)
             {
-                ModbusMSM dsdl = pClass.Method.getModbusMSM(i);
+                ModbusMSM entry = Method.getModbusMSM(i);
                 for (int j = 0; j < 12; j++)
                 {
                     data[j] = src[si++];
@@ -230,26 +227,26 @@ namespace homepage.View.RTU
                 ds = 0;
                 // This check expects CreateCRC to return 0 when run over a record together with
                 // its own trailing CRC bytes.
-                if (homepage.Util.CRC.CreateCRC(data, 12) == 0)
+                if (CRC.CreateCRC(data, 12) == 0)
                 {
-                    dsdl.SlaveAddre = data[ds++];
-                    dsdl.ProtStan = data[ds++];
-                    dsdl.Port = data[ds++];
-                    dsdl.FunctionCode = data[ds++];
-                    data1 = data[ds++];
-                    data1 <<= 8;
-                    data1 += data[ds++];
+                    entry.SlaveAddre = data[ds++];
+                    entry.ProtStan = data[ds++];
+                    entry.Port = data[ds++];
+                    entry.FunctionCode = data[ds++];
+                    address = data[ds++];
+                    address <<= 8;
+                    address += data[ds++];
                     // Adds back the 1 taken off when packing, so an entry sent as 0 reads back as
                     // 1.
-                    dsdl.HRID1 = (short)(data1 + 1);
-                    data1 = data[ds++];
-                    data1 <<= 8;
-                    data1 += data[ds++];
-                    dsdl.SFMRD1 = (short)(data1 + 1);
-                    dsdl.RegisterNum = data[ds++];
-                    dsdl.RegisterNum <<= 8;
-                    dsdl.RegisterNum += data[ds++];
-                    pClass.Method.setModbusMSM(i, dsdl);
+                    entry.HRID = (short)(address + 1);
+                    address = data[ds++];
+                    address <<= 8;
+                    address += data[ds++];
+                    entry.SFMRD = (short)(address + 1);
+                    entry.RegisterNum = data[ds++];
+                    entry.RegisterNum <<= 8;
+                    entry.RegisterNum += data[ds++];
+                    Method.setModbusMSM(i, entry);
                 }
                 else
                 {
@@ -301,17 +298,15 @@ namespace homepage.View.RTU
 
         private void btnRead_Click(object sender, EventArgs e)
         {
-            byte[] senddata = null;
-
             // Only block 1 is requested here. Block 2 follows when bit 0 of rupdataflag is set and
             // the timer sends it.
-            homepage.Util.Util.DTU_Send(0x00, 0x02, regstart1, regnum1, senddata);
+            Util.Util.DTU_Send(0x00, 0x02, regstart1, regnum1, null);
         }
 
         private void btnWrite_Click(object sender, EventArgs e)
         {
             byte[] senddata = listtobyte(1);
-            homepage.Util.Util.DTU_Send(0x40, 0x02, regstart1, regnum1, senddata);
+            Util.Util.DTU_Send(0x40, 0x02, regstart1, regnum1, senddata);
         }
 
         private void tmrupdata_Tick(object sender, EventArgs e)
@@ -324,30 +319,29 @@ namespace homepage.View.RTU
                 // The request bit is cleared before sending so that each request is sent only
                 // once. The done bit is left as it was.
                 rupdataflag &= 0xfe;
-                byte[] senddata = null;
-                homepage.Util.Util.DTU_Send(0x00, 0x02, regstart2, regnum2, senddata);
+                Util.Util.DTU_Send(0x00, 0x02, regstart2, regnum2, null);
             }
             if ((rupdataflag & 2) != 0)//read update ok
             {
                 rupdataflag &= 0xfd;
                 Invoke(new EventHandler(delegate
                 {
-                    for (short i = 0; i < pClass.Method.dtdgvModbusMSM.Count; i++)
+                    for (short i = 0; i < Method.dtdgvModbusMSM.Count; i++)
                     {
                         setdgvViewDown(i);
                     }
                     setdgvViewUp((short)cboId.SelectedIndex);
                     dgvView.Refresh();
                 }));
-                if (homepage.Util.Util.language == 0)
+                if (Util.Util.language == 0)
                 {
                     MessageBox.Show("Modbus\r    读取参数成功", "参数配置");
                 }
-                else if (homepage.Util.Util.language == 1)
+                else if (Util.Util.language == 1)
                 {
                     MessageBox.Show("Modbus\r    讀取參數成功", "參數設置");
                 }
-                else if (homepage.Util.Util.language == 2)
+                else if (Util.Util.language == 2)
                 {
                     MessageBox.Show("Modbus\r    Read Ok", "Setting");
                 }
@@ -356,20 +350,20 @@ namespace homepage.View.RTU
             {
                 wupdataflag &= 0xfe;
                 byte[] senddata = listtobyte(2);
-                homepage.Util.Util.DTU_Send(0x40, 0x02, regstart2, regnum2, senddata);
+                Util.Util.DTU_Send(0x40, 0x02, regstart2, regnum2, senddata);
             }
             if ((wupdataflag & 2) != 0)//write update ok
             {
                 wupdataflag &= 0xfd;
-                if (homepage.Util.Util.language == 0)
+                if (Util.Util.language == 0)
                 {
                     MessageBox.Show("Modbus\r    写入参数成功", "参数配置");
                 }
-                else if (homepage.Util.Util.language == 1)
+                else if (Util.Util.language == 1)
                 {
                     MessageBox.Show("Modbus\r    寫入參數成功", "參數配置");
                 }
-                else if (homepage.Util.Util.language == 2)
+                else if (Util.Util.language == 2)
                 {
                     MessageBox.Show("Modbus\r    Write OK", "Setting");
                 }

@@ -220,10 +220,9 @@ namespace homepage.View.RTU
         //读取
         private void btnRead_Click(object sender, EventArgs e)
         {
-            byte[] data=null;
             // No payload is sent. The read result arrives later and is shown by the timer once
             // rupdataflag bit 0 is set.
-            Util.Util.DTU_Send(0x00, 0x02, regstart, regnum, data);
+            Util.Util.DTU_Send(0x00, 0x02, regstart, regnum, null);
         }
         //写入
         private void btnWrite_Click(object sender, EventArgs e)

@@ -90,7 +90,7 @@ namespace homepage.View.RTU
             // example, 32 becomes 1 January + 31 days = 1 February. A stored 0 is shown as 2
             // January, so saving it back writes 2.
             dtpStartTime.Value = new DateTime (DateTime.Today.Year,1,1).AddDays(d.OpenDays==0?1:(d.OpenDays - 1));
-            dtpEndTime.Value = new DateTime(DateTime.Today.Year, 1, 1).AddDays(d.CloseDays==0?1:(d.CloseDays - 1)); ;
+            dtpEndTime.Value = new DateTime(DateTime.Today.Year, 1, 1).AddDays(d.CloseDays==0?1:(d.CloseDays - 1));
             if ((d.Week & 0x01) == 0)
                 cbweek1.Checked = false;
             else
@@ -337,31 +337,31 @@ namespace homepage.View.RTU
             {
                 listnums = 0;
                 listnume = listnum1;
-                regnums = (short)(regnum1);
+                regnums = (short)regnum1;
 
             }
             else if (sendindex == 2)
             {
                 listnums = listnum1;
                 listnume = (short)(listnum1 + listnum2);
-                regnums = (short)(regnum2);
+                regnums = (short)regnum2;
             }
             else if (sendindex == 3)
             {
                 listnums = (short)(listnum1 + listnum2);
                 listnume = (short)(listnum1 + listnum2 + listnum3);
-                regnums = (short)(regnum3);
+                regnums = (short)regnum3;
             }
             else if (sendindex == 4)
             {
                 listnums = (short)(listnum1 + listnum2 + listnum3);
                 listnume = (short)(listnum1 + listnum2 + listnum3 + listnum4);
-                regnums = (short)(regnum4);
+                regnums = (short)regnum4;
             }
             else
                 return null;
             Byte[] src = new byte[regnums];
-            Byte[] bprc = new byte[32];
+            Byte[] record = new byte[32];
             int destIndex = 0;
             int dataIndex = 0;
             if (Method.dtdgvTiming.Count != listnum)
@@ -372,42 +372,42 @@ namespace homepage.View.RTU
                 dataIndex = 0;
                 // Byte 0 holds the type in bit 7 (set for weekday mode) and the weekday mask in
                 // bits 0 to 6. The next line ORs into the same byte before moving on.
-                bprc[dataIndex] = (byte)((d.DateType==0)? 0: 0x80);
-                bprc[dataIndex++] |= (byte)(d.Week& 0x7F);
+                record[dataIndex] = (byte)((d.DateType==0)? 0: 0x80);
+                record[dataIndex++] |= (byte)(d.Week& 0x7F);
                 // Byte 1 is always written as zero, and bytetolist skips it.
-                bprc[dataIndex++] = 0;
+                record[dataIndex++] = 0;
                 // Every 16-bit field goes high byte first: channel mask, two day numbers, then
                 // four open/close minute pairs, 24 bytes in all.
-                bprc[dataIndex++] = (byte)((d.Ch >> 8) & 0xFF);
-                bprc[dataIndex++] = (byte)((d.Ch) & 0xFF);
-                bprc[dataIndex++] = (byte)((d.OpenDays >> 8) & 0xFF);
-                bprc[dataIndex++] = (byte)((d.OpenDays) & 0xFF);
-                bprc[dataIndex++] = (byte)((d.CloseDays >> 8) & 0xFF);
-                bprc[dataIndex++] = (byte)((d.CloseDays) & 0xFF);
-                bprc[dataIndex++] = (byte)((d.OpenTime1 >> 8) & 0xFF);
-                bprc[dataIndex++] = (byte)((d.OpenTime1) & 0xFF);
-                bprc[dataIndex++] = (byte)((d.CloseTime1 >> 8) & 0xFF);
-                bprc[dataIndex++] = (byte)((d.CloseTime1) & 0xFF);
-                bprc[dataIndex++] = (byte)((d.OpenTime2 >> 8) & 0xFF);
-                bprc[dataIndex++] = (byte)((d.OpenTime2) & 0xFF);
-                bprc[dataIndex++] = (byte)((d.CloseTime2 >> 8) & 0xFF);
-                bprc[dataIndex++] = (byte)((d.CloseTime2) & 0xFF);
-                bprc[dataIndex++] = (byte)((d.OpenTime3 >> 8) & 0xFF);
-                bprc[dataIndex++] = (byte)((d.OpenTime3) & 0xFF);
-                bprc[dataIndex++] = (byte)((d.CloseTime3 >> 8) & 0xFF);
-                bprc[dataIndex++] = (byte)((d.CloseTime3) & 0xFF);
-                bprc[dataIndex++] = (byte)((d.OpenTime4 >> 8) & 0xFF);
-                bprc[dataIndex++] = (byte)((d.OpenTime4) & 0xFF);
-                bprc[dataIndex++] = (byte)((d.CloseTime4 >> 8) & 0xFF);
-                bprc[dataIndex++] = (byte)((d.CloseTime4) & 0xFF);
+                record[dataIndex++] = (byte)((d.Ch >> 8) & 0xFF);
+                record[dataIndex++] = (byte)((d.Ch) & 0xFF);
+                record[dataIndex++] = (byte)((d.OpenDays >> 8) & 0xFF);
+                record[dataIndex++] = (byte)((d.OpenDays) & 0xFF);
+                record[dataIndex++] = (byte)((d.CloseDays >> 8) & 0xFF);
+                record[dataIndex++] = (byte)((d.CloseDays) & 0xFF);
+                record[dataIndex++] = (byte)((d.OpenTime1 >> 8) & 0xFF);
+                record[dataIndex++] = (byte)((d.OpenTime1) & 0xFF);
+                record[dataIndex++] = (byte)((d.CloseTime1 >> 8) & 0xFF);
+                record[dataIndex++] = (byte)((d.CloseTime1) & 0xFF);
+                record[dataIndex++] = (byte)((d.OpenTime2 >> 8) & 0xFF);
+                record[dataIndex++] = (byte)((d.OpenTime2) & 0xFF);
+                record[dataIndex++] = (byte)((d.CloseTime2 >> 8) & 0xFF);
+                record[dataIndex++] = (byte)((d.CloseTime2) & 0xFF);
+                record[dataIndex++] = (byte)((d.OpenTime3 >> 8) & 0xFF);
+                record[dataIndex++] = (byte)((d.OpenTime3) & 0xFF);
+                record[dataIndex++] = (byte)((d.CloseTime3 >> 8) & 0xFF);
+                record[dataIndex++] = (byte)((d.CloseTime3) & 0xFF);
+                record[dataIndex++] = (byte)((d.OpenTime4 >> 8) & 0xFF);
+                record[dataIndex++] = (byte)((d.OpenTime4) & 0xFF);
+                record[dataIndex++] = (byte)((d.CloseTime4 >> 8) & 0xFF);
+                record[dataIndex++] = (byte)((d.CloseTime4) & 0xFF);
                 // The checksum covers those 24 bytes and is appended high byte first, giving 26
                 // bytes per record.
-                UInt16 c1 = CRC.CreateCRC(bprc , dataIndex);
-                bprc[dataIndex++] = (byte)((c1 >> 8) & 0xFF);
-                bprc[dataIndex++] = (byte)((c1) & 0xFF);
+                UInt16 crc = CRC.CreateCRC(record, dataIndex);
+                record[dataIndex++] = (byte)((crc >> 8) & 0xFF);
+                record[dataIndex++] = (byte)(crc & 0xFF);
                 for (int j = 0; j < dataIndex; j++)
                 {
-                    src[destIndex++] = bprc[j];
+                    src[destIndex++] = record[j];
                 }
             }
             return src;
@@ -446,7 +446,7 @@ namespace homepage.View.RTU
             else
                 return false;
             // Only the first 26 bytes of this buffer are used.
-            Byte[] src1 = new byte[4+24];
+            Byte[] record = new byte[4+24];
             int destIndex = 0;
             int dataIndex = 0;
             for (short i = listnums; i < listnume; i++)
@@ -454,32 +454,32 @@ namespace homepage.View.RTU
                 Timing d = Method.getTiming(i);
                 for (int j = 0; j < 26; j++)
                 {
-                    src1[j] = src[destIndex++];
+                    record[j] = src[destIndex++];
                 }
                 dataIndex = 0;
                 // A record is accepted when CreateCRC over all 26 bytes, checksum included,
                 // returns 0. On the first failing record the method returns false, and the records
                 // before it in the block stay updated.
-                if(CRC.CreateCRC(src1, 26)==0)
+                if(CRC.CreateCRC(record, 26)==0)
                 {
 
                     // DateType is read before the index moves, because the next line reads the
                     // same byte for the weekday mask.
-                    d.DateType = (UInt16)(((src1[dataIndex] & 0x80) == 0 ? 0 : 1));
-                    d.Week = (UInt16)(src1[dataIndex++] & 0x7F);
+                    d.DateType = (UInt16)(((record[dataIndex] & 0x80) == 0 ? 0 : 1));
+                    d.Week = (UInt16)(record[dataIndex++] & 0x7F);
                     // Skips the reserved byte.
                     dataIndex++;
-                    d.Ch = src1[dataIndex++];d.Ch<<=8;d.Ch|=src1[dataIndex++];
-                    d.OpenDays = src1[dataIndex++]; d.OpenDays <<= 8; d.OpenDays |= src1[dataIndex++];
-                    d.CloseDays = src1[dataIndex++]; d.CloseDays <<= 8; d.CloseDays |= src1[dataIndex++];
-                    d.OpenTime1 = src1[dataIndex++]; d.OpenTime1 <<= 8; d.OpenTime1 |= src1[dataIndex++];
-                    d.CloseTime1 = src1[dataIndex++]; d.CloseTime1 <<= 8; d.CloseTime1 |= src1[dataIndex++];
-                    d.OpenTime2 = src1[dataIndex++]; d.OpenTime2 <<= 8; d.OpenTime2 |= src1[dataIndex++];
-                    d.CloseTime2 = src1[dataIndex++]; d.CloseTime2 <<= 8; d.CloseTime2 |= src1[dataIndex++];
-                    d.OpenTime3 = src1[dataIndex++]; d.OpenTime3 <<= 8; d.OpenTime3 |= src1[dataIndex++];
-                    d.CloseTime3 = src1[dataIndex++]; d.CloseTime3 <<= 8; d.CloseTime3 |= src1[dataIndex++];
-                    d.OpenTime4 = src1[dataIndex++]; d.OpenTime4 <<= 8; d.OpenTime4 |= src1[dataIndex++];
-                    d.CloseTime4 = src1[dataIndex++]; d.CloseTime4 <<= 8; d.CloseTime4 |= src1[dataIndex++];
+                    d.Ch = record[dataIndex++];d.Ch<<=8;d.Ch|=record[dataIndex++];
+                    d.OpenDays = record[dataIndex++]; d.OpenDays <<= 8; d.OpenDays |= record[dataIndex++];
+                    d.CloseDays = record[dataIndex++]; d.CloseDays <<= 8; d.CloseDays |= record[dataIndex++];
+                    d.OpenTime1 = record[dataIndex++]; d.OpenTime1 <<= 8; d.OpenTime1 |= record[dataIndex++];
+                    d.CloseTime1 = record[dataIndex++]; d.CloseTime1 <<= 8; d.CloseTime1 |= record[dataIndex++];
+                    d.OpenTime2 = record[dataIndex++]; d.OpenTime2 <<= 8; d.OpenTime2 |= record[dataIndex++];
+                    d.CloseTime2 = record[dataIndex++]; d.CloseTime2 <<= 8; d.CloseTime2 |= record[dataIndex++];
+                    d.OpenTime3 = record[dataIndex++]; d.OpenTime3 <<= 8; d.OpenTime3 |= record[dataIndex++];
+                    d.CloseTime3 = record[dataIndex++]; d.CloseTime3 <<= 8; d.CloseTime3 |= record[dataIndex++];
+                    d.OpenTime4 = record[dataIndex++]; d.OpenTime4 <<= 8; d.OpenTime4 |= record[dataIndex++];
+                    d.CloseTime4 = record[dataIndex++]; d.CloseTime4 <<= 8; d.CloseTime4 |= record[dataIndex++];
                     Method.setTiming(i, d);
                 }
                 else
@@ -531,9 +531,7 @@ namespace homepage.View.RTU
         /// </summary>
         private void btnRead_Click(object sender, EventArgs e)
         {
-            Byte[] data = null;
-
-            Util.Util.DTU_Send(0x00, (byte)FunctionCode.Read, regstart1, regnum1, data);
+            Util.Util.DTU_Send(0x00, (byte)FunctionCode.Read, regstart1, regnum1, null);
         }
 
         private void btnWrite_Click(object sender, EventArgs e)
@@ -552,34 +550,30 @@ namespace homepage.View.RTU
                 // Each bit is cleared before its request is sent, so a request goes out once per
                 // setting of the bit.
                 rupdataflag &= 0xfe;
-                Byte[] data = null;
-                Util.Util.DTU_Send(0x00, (byte)FunctionCode.Read, regstart2, regnum2, data);
+                Util.Util.DTU_Send(0x00, (byte)FunctionCode.Read, regstart2, regnum2, null);
             }
-            if ((rupdataflag & (byte)0x02) != 0)
+            if ((rupdataflag & 0x02) != 0)
             {
-                rupdataflag &= (byte)0xfd;
-                byte[] data = null;
-                Util.Util.DTU_Send(0x00, (byte)FunctionCode.Read, regstart3, regnum3, data);
+                rupdataflag &= 0xfd;
+                Util.Util.DTU_Send(0x00, (byte)FunctionCode.Read, regstart3, regnum3, null);
             }
-            if ((rupdataflag & (byte)0x04) != 0)
+            if ((rupdataflag & 0x04) != 0)
             {
-                rupdataflag &= (byte)0xfb;
-                byte[] data = null;
-                Util.Util.DTU_Send(0x00, (byte)FunctionCode.Read, regstart4, regnum4, data);
+                rupdataflag &= 0xfb;
+                Util.Util.DTU_Send(0x00, (byte)FunctionCode.Read, regstart4, regnum4, null);
             }
             // Redraws all rows and the edit panel from the list that bytetolist filled, then
             // reports success in the selected language.
             if ((rupdataflag & 0x08) != 0)
             {
                 rupdataflag &= 0xf7;
-                EventHandler invokeFunc = delegate
+                this.Invoke(new EventHandler(delegate
                 {
                     for (Int16 i = 0; i < Method.dtdgvTiming.Count; i++)
                         setdgvViewDown(i);
                     setdgvViewUp((short)(cboId.SelectedIndex));
                     dgvView.Refresh();
-                };
-                this.Invoke(invokeFunc);
+                }));
                 if (Util.Util.language == 0)
                     MessageBox.Show("16路定时开关\r    读取参数成功", "参数配置");
                 else if (Util.Util.language == 1)
@@ -596,15 +590,15 @@ namespace homepage.View.RTU
                 Byte[] data = listtobyte(2);
                 Util.Util.DTU_Send(0x40, (byte)FunctionCode.Read, regstart2, regnum2, data);
             }
-            if ((wupdataflag & (byte)0x02) != 0)
+            if ((wupdataflag & 0x02) != 0)
             {
-                wupdataflag &= (byte)0xfd;
+                wupdataflag &= 0xfd;
                 Byte[] data = listtobyte(3);
                 Util.Util.DTU_Send(0x40, (byte)FunctionCode.Read, regstart3, regnum3, data);
             }
-            if ((wupdataflag & (byte)0x04) != 0)
+            if ((wupdataflag & 0x04) != 0)
             {
-                wupdataflag &= (byte)0xfb;
+                wupdataflag &= 0xfb;
                 Byte[] data = listtobyte(4);
                 Util.Util.DTU_Send(0x40, (byte)FunctionCode.Read, regstart4, regnum4, data);
             }

@@ -157,34 +157,25 @@ namespace homepage.View.RTU
         /// </summary>
         public void UpDateAll()
         {
-            ushort[] ones;
-            int num;
-            Int64 start;
-            Int64 interval;
             // 27 words per schedule: mode, count, start high and low, interval high and low, then
             // seven weekday/hour/minute triples. Collection fills words 0–26 and sending fills
             // 27–53. UpViewAll reads them back in the same order.
-            ones = new ushort[54];
-            num = 0;
-            start = 0;
-            interval = 0;
-
-            start = 0;
-            interval = 0;
+            ushort[] ones = new ushort[54];
+            int num = 0;
             ones[num++] = (ushort)cboCSWakeMode.SelectedIndex;
             ones[num++] = (ushort)(1 + cboCSTimeNum.SelectedIndex);
             TimeSpan ts = dtpCSStartTime.Value - new DateTime(1970, 1, 1);
-            start = (Int64)ts.TotalSeconds;
+            Int64 start = (Int64)ts.TotalSeconds;
             // Every interval, hour and minute box is parsed even when it is read-only, so each
             // must hold digits. Empty or non-numeric text throws FormatException, and hour or
             // minute values outside 0–65535 throw OverflowException before anything is stored.
-            interval = Convert.ToInt32(txtCSIntervalTime.Text);
+            Int64 interval = Convert.ToInt32(txtCSIntervalTime.Text);
             // Seconds since 1970-01-01 are split high word first, and only the low 32 bits
             // survive. E.g. 1970-01-02 00:00 is 86400 = 0x00015180, stored as 0x0001 then 0x5180.
             ones[num++] = (ushort)((start >> 16) & 0xFFFF);
-            ones[num++] = (ushort)((start & 0xFFFF));
+            ones[num++] = (ushort)(start & 0xFFFF);
             ones[num++] = (ushort)((interval >> 16) & 0xFFFF);
-            ones[num++] = (ushort)((interval & 0xFFFF));
+            ones[num++] = (ushort)(interval & 0xFFFF);
             // Weekdays go out 1-based, so the first combo item is sent as 1. UpViewAll subtracts 1
             // when reading.
             ones[num++] = (ushort)(1 + cboCSWeekOne.SelectedIndex);
@@ -209,16 +200,14 @@ namespace homepage.View.RTU
             ones[num++] = Convert.ToUInt16(txtCSHourSeven.Text);
             ones[num++] = Convert.ToUInt16(txtCSMinuteSeven.Text);
 
-            start = 0;
-            interval = 0;
             start = (Int64)(dtpSSStartTime.Value - new DateTime(1970, 1, 1)).TotalSeconds;
             interval = Convert.ToInt32(txtSSIntervalTime.Text);
             ones[num++] = (ushort)cboSSWakeMode.SelectedIndex;
             ones[num++] = (ushort)(1 + cboSSTimeNum.SelectedIndex);
             ones[num++] = (ushort)((start >> 16) & 0xFFFF);
-            ones[num++] = (ushort)((start & 0xFFFF));
+            ones[num++] = (ushort)(start & 0xFFFF);
             ones[num++] = (ushort)((interval >> 16) & 0xFFFF);
-            ones[num++] = (ushort)((interval & 0xFFFF));
+            ones[num++] = (ushort)(interval & 0xFFFF);
             ones[num++] = (ushort)(1 + cboSSWeekOne.SelectedIndex);
             ones[num++] = Convert.ToUInt16(txtSSHourOne.Text);
             ones[num++] = Convert.ToUInt16(txtSSMinuteOne.Text);
@@ -241,8 +230,7 @@ namespace homepage.View.RTU
             ones[num++] = Convert.ToUInt16(txtSSHourSeven.Text);
             ones[num++] = Convert.ToUInt16(txtSSMinuteSeven.Text);
 
-            byte[] temp;
-            temp = new byte[110];
+            byte[] temp = new byte[regnum];
             for (int i = 0; i < 54; i++)
             {
                 // Inside the block each word is stored low byte first, e.g. 0x5180 becomes 80 51.
@@ -265,32 +253,27 @@ namespace homepage.View.RTU
         public void UpViewAll()
         {
             byte[] temp = Method.rtu_time;
-            if (temp.Length != 110) return;
+            if (temp.Length != regnum) return;
             // The CRC runs over all 110 bytes, the two appended ones included, and the block is
             // accepted only when the result is zero. A wrong length or a nonzero result returns
             // with every control left as it was and no message.
-            UInt16 crc = CRC.CreateCRC(Method.rtu_time, 110);
+            UInt16 crc = CRC.CreateCRC(Method.rtu_time, regnum);
             // Past this check the mode word must be 0–3 and the count and weekday words 1–7. A
             // zero count or weekday clears that selection. Larger values make SelectedIndex throw
             // ArgumentOutOfRangeException partway through the fill.
             if (crc != 0) return;
-            ushort[] one;
-            one = new ushort[54];
+            ushort[] one = new ushort[54];
             for (int i = 0; i < 54; i++)
             {
                 // The odd byte is the high half and the even byte the low half, the mirror of the
                 // packing in UpDateAll.
-                one[i] = (byte)(temp[i * 2 + 1]);
+                one[i] = temp[i * 2 + 1];
                 one[i] <<= 8;
-                one[i] += (byte)(temp[i * 2]);
+                one[i] += temp[i * 2];
             }
-            int num;
+            int num = 0;
             UInt32 start;
             UInt32 interval;
-
-            num = 0;
-            start = 0;
-            interval = 0;
             //======================================
             //  采集数据请求帧
             //======================================
@@ -300,7 +283,6 @@ namespace homepage.View.RTU
             //  采集次数                
             cboCSTimeNum.SelectedIndex = one[num++] - 1;
             //  采集起始时间  
-            start = 0;
             start = one[num++];
             start <<= 16;
             start += one[num++];
@@ -308,7 +290,6 @@ namespace homepage.View.RTU
             // picker writes back the same seconds.
             dtpCSStartTime.Value = new DateTime(1970, 1, 1).AddSeconds(start);
             //  采集间隔
-            interval = 0;
             interval = one[num++];
             interval <<= 16;
             interval += one[num++];
@@ -342,8 +323,6 @@ namespace homepage.View.RTU
             txtCSHourSeven.Text = one[num++].ToString();
             txtCSMinuteSeven.Text = one[num++].ToString();
             
-            start = 0;
-            interval = 0;
             //======================================
             //  发送设置请求帧
             //======================================
@@ -404,8 +383,8 @@ namespace homepage.View.RTU
 
         public static bool bytetolist(byte[] src)
         {
-            if (src.Length != 110) return false;
-            UInt16 crc = CRC.CreateCRC(src, 110);
+            if (src.Length != regnum) return false;
+            UInt16 crc = CRC.CreateCRC(src, regnum);
             if (crc != 0) return false;
             // Stores the caller's array itself, and only after length and CRC pass. On false the
             // previous block stays.
@@ -418,16 +397,14 @@ namespace homepage.View.RTU
             // UpDateAll must run first because it rebuilds the block that listtobyte returns. If
             // any box fails to parse, the exception ends the click before anything is sent.
             UpDateAll();
-            byte[] src;
-            src = listtobyte();
+            byte[] src = listtobyte();
             Util.Util.DTU_Send(0x40, 0x02, regstart, regnum, src);
         }
 
         private void btnRead_Click(object sender, EventArgs e)
         {
-            byte[] src = null;
             // Asks for the same register range that btnWrite sends, with no payload.
-            Util.Util.DTU_Send(0x00, 0x02, regstart, regnum, src); 
+            Util.Util.DTU_Send(0x00, 0x02, regstart, regnum, null);
         }
 
         /// <summary>
@@ -520,26 +497,24 @@ namespace homepage.View.RTU
 
         private void btnGetNowTime_Click(object sender, EventArgs e)
         {
-            byte[] src = null;
-            Util.Util.DTU_Send(0x00, 0x10, src);
+            Util.Util.DTU_Send(0x00, 0x10, null);
 
         }
 
         private void btnAdjustTime_Click(object sender, EventArgs e)
         {
-            Int64 temp;
             byte[] src = new byte[4];
             // Uses local wall time with no UTC conversion, so the unit gets the PC's local clock
             // counted from 1970-01-01.
             TimeSpan ts1 = DateTime.Now - new DateTime(1970, 1, 1);
-            temp = (Int64)ts1.TotalSeconds;
+            Int64 temp = (Int64)ts1.TotalSeconds;
 
             // The clock goes out as four big-endian bytes, unlike the low-byte-first words of the
             // schedule block. E.g. 86400 is sent as 00 01 51 80. Only the low 32 bits are kept.
             src[0] = (byte)((temp >> 24) & 0xFF);
             src[1] = (byte)((temp >> 16) & 0xFF);
             src[2] = (byte)((temp >> 8) & 0xFF);
-            src[3] = (byte)((temp) & 0xFF);
+            src[3] = (byte)(temp & 0xFF);
 
             Util.Util.DTU_Send(0x40, 0x10, src); 
         }
