@@ -200,9 +200,9 @@ namespace homepage
         {
             if (toolstrip.Items.Count > 0)
             {
-                foreach (ToolStripItem tooitem in toolstrip.Items)
+                foreach (ToolStripItem toolitem in toolstrip.Items)
                 {
-                    ApplyResource(tooitem, resources);
+                    ApplyResource(toolitem, resources);
                 }
             }
         }
@@ -216,9 +216,9 @@ namespace homepage
                 ToolStripDropDownItem subItem = item as ToolStripDropDownItem;
                 if (subItem.DropDownItems.Count > 0)
                 {
-                    foreach (ToolStripItem subss in subItem.DropDownItems)
+                    foreach (ToolStripItem child in subItem.DropDownItems)
                     {
-                        ApplyResource(subss, resources);
+                        ApplyResource(child, resources);
                     }
                 }
             }

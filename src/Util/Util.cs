@@ -34,11 +34,11 @@ namespace homepage.Util
         /// <summary>
         /// 通过通信端口发送字节数组
         /// </summary>
-        /// <param name="date">被发送的字节数组</param>
+        /// <param name="data">被发送的字节数组</param>
         /// <returns>true表示成功，false表示失败</returns>
-        public static bool port_Send(byte[] date)
+        public static bool port_Send(byte[] data)
         {
-            return Port.port_Send(date);
+            return Port.port_Send(data);
         }
         /// <summary>
         /// 通过通信端口发送字符串

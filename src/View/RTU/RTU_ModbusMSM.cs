@@ -150,9 +150,9 @@ namespace homepage.View.RTU
             }
             short address = 0;
             byte[] senddata = new byte[senlen];
-            byte[] senddata1 = new byte[12];
+            byte[] record = new byte[12];
             int cs = 0;
-            int data1i = 0;
+            int recordIndex = 0;
             if (Method.dtdgvModbusMSM.Count != listnum)
             {
                 return null;
@@ -160,27 +160,27 @@ namespace homepage.View.RTU
             for (short i = listi1; i < listi2; i++)
             {
                 ModbusMSM entry = Method.getModbusMSM(i);
-                data1i = 0;
-                senddata1[data1i++] = (byte)(entry.SlaveAddre & 0xff);
-                senddata1[data1i++] = (byte)(entry.ProtStan & 0xff);
-                senddata1[data1i++] = (byte)(entry.Port & 0xff);
-                senddata1[data1i++] = (byte)(entry.FunctionCode & 0xff);
+                recordIndex = 0;
+                record[recordIndex++] = (byte)(entry.SlaveAddre & 0xff);
+                record[recordIndex++] = (byte)(entry.ProtStan & 0xff);
+                record[recordIndex++] = (byte)(entry.Port & 0xff);
+                record[recordIndex++] = (byte)(entry.FunctionCode & 0xff);
                 // The screen shows addresses counted from 1 and the device counts from 0, so 100
                 // is sent as 0x0063. A value of 0 or below is sent as 0.
                 address = (short)(entry.HRID > 0 ? entry.HRID - 1 : 0);
-                senddata1[data1i++] = (byte)(address >> 8 & 0xff);
-                senddata1[data1i++] = (byte)(address & 0xff);
+                record[recordIndex++] = (byte)(address >> 8 & 0xff);
+                record[recordIndex++] = (byte)(address & 0xff);
                 address = (short)(entry.SFMRD > 0 ? entry.SFMRD - 1 : 0);
-                senddata1[data1i++] = (byte)(address >> 8 & 0xff);
-                senddata1[data1i++] = (byte)(address & 0xff);
-                senddata1[data1i++] = (byte)((entry.RegisterNum >> 8) & 0xff);
-                senddata1[data1i++] = (byte)(entry.RegisterNum & 0xff);
-                ushort crc = CRC.CreateCRC(senddata1, data1i);
-                senddata1[data1i++] = (byte)((crc >> 8) & 0xff);
-                senddata1[data1i++] = (byte)(crc & 0xff);
-                for (int j = 0; j < data1i; j++)
+                record[recordIndex++] = (byte)(address >> 8 & 0xff);
+                record[recordIndex++] = (byte)(address & 0xff);
+                record[recordIndex++] = (byte)((entry.RegisterNum >> 8) & 0xff);
+                record[recordIndex++] = (byte)(entry.RegisterNum & 0xff);
+                ushort crc = CRC.CreateCRC(record, recordIndex);
+                record[recordIndex++] = (byte)((crc >> 8) & 0xff);
+                record[recordIndex++] = (byte)(crc & 0xff);
+                for (int j = 0; j < recordIndex; j++)
                 {
-                    senddata[cs++] = senddata1[j];
+                    senddata[cs++] = record[j];
                 }
             }
             return senddata;

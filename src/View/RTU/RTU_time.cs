@@ -160,10 +160,10 @@ namespace homepage.View.RTU
             // 27 words per schedule: mode, count, start high and low, interval high and low, then
             // seven weekday/hour/minute triples. Collection fills words 0–26 and sending fills
             // 27–53. UpViewAll reads them back in the same order.
-            ushort[] ones = new ushort[54];
+            ushort[] words = new ushort[54];
             int num = 0;
-            ones[num++] = (ushort)cboCSWakeMode.SelectedIndex;
-            ones[num++] = (ushort)(1 + cboCSTimeNum.SelectedIndex);
+            words[num++] = (ushort)cboCSWakeMode.SelectedIndex;
+            words[num++] = (ushort)(1 + cboCSTimeNum.SelectedIndex);
             TimeSpan ts = dtpCSStartTime.Value - new DateTime(1970, 1, 1);
             Int64 start = (Int64)ts.TotalSeconds;
             // Every interval, hour and minute box is parsed even when it is read-only, so each
@@ -172,71 +172,71 @@ namespace homepage.View.RTU
             Int64 interval = Convert.ToInt32(txtCSIntervalTime.Text);
             // Seconds since 1970-01-01 are split high word first, and only the low 32 bits
             // survive. E.g. 1970-01-02 00:00 is 86400 = 0x00015180, stored as 0x0001 then 0x5180.
-            ones[num++] = (ushort)((start >> 16) & 0xFFFF);
-            ones[num++] = (ushort)(start & 0xFFFF);
-            ones[num++] = (ushort)((interval >> 16) & 0xFFFF);
-            ones[num++] = (ushort)(interval & 0xFFFF);
+            words[num++] = (ushort)((start >> 16) & 0xFFFF);
+            words[num++] = (ushort)(start & 0xFFFF);
+            words[num++] = (ushort)((interval >> 16) & 0xFFFF);
+            words[num++] = (ushort)(interval & 0xFFFF);
             // Weekdays go out 1-based, so the first combo item is sent as 1. UpViewAll subtracts 1
             // when reading.
-            ones[num++] = (ushort)(1 + cboCSWeekOne.SelectedIndex);
-            ones[num++] = Convert.ToUInt16(txtCSHourOne.Text);
-            ones[num++] = Convert.ToUInt16(txtCSMinuteOne.Text);
-            ones[num++] = (ushort)(1 + cboCSWeekTwo.SelectedIndex);
-            ones[num++] = Convert.ToUInt16(txtCSHourTwo.Text);
-            ones[num++] = Convert.ToUInt16(txtCSMinuteTwo.Text);
-            ones[num++] = (ushort)(1 + cboCSWeekThree.SelectedIndex);
-            ones[num++] = Convert.ToUInt16(txtCSHourThree.Text);
-            ones[num++] = Convert.ToUInt16(txtCSMinuteThree.Text);
-            ones[num++] = (ushort)(1 + cboCSWeekFour.SelectedIndex);
-            ones[num++] = Convert.ToUInt16(txtCSHourFour.Text);
-            ones[num++] = Convert.ToUInt16(txtCSMinuteFour.Text);
-            ones[num++] = (ushort)(1 + cboCSWeekFive.SelectedIndex);
-            ones[num++] = Convert.ToUInt16(txtCSHourFive.Text);
-            ones[num++] = Convert.ToUInt16(txtCSMinuteFive.Text);
-            ones[num++] = (ushort)(1 + cboCSWeekSix.SelectedIndex);
-            ones[num++] = Convert.ToUInt16(txtCSHourSix.Text);
-            ones[num++] = Convert.ToUInt16(txtCSMinuteSix.Text);
-            ones[num++] = (ushort)(1 + cboCSWeekSeven.SelectedIndex);
-            ones[num++] = Convert.ToUInt16(txtCSHourSeven.Text);
-            ones[num++] = Convert.ToUInt16(txtCSMinuteSeven.Text);
+            words[num++] = (ushort)(1 + cboCSWeekOne.SelectedIndex);
+            words[num++] = Convert.ToUInt16(txtCSHourOne.Text);
+            words[num++] = Convert.ToUInt16(txtCSMinuteOne.Text);
+            words[num++] = (ushort)(1 + cboCSWeekTwo.SelectedIndex);
+            words[num++] = Convert.ToUInt16(txtCSHourTwo.Text);
+            words[num++] = Convert.ToUInt16(txtCSMinuteTwo.Text);
+            words[num++] = (ushort)(1 + cboCSWeekThree.SelectedIndex);
+            words[num++] = Convert.ToUInt16(txtCSHourThree.Text);
+            words[num++] = Convert.ToUInt16(txtCSMinuteThree.Text);
+            words[num++] = (ushort)(1 + cboCSWeekFour.SelectedIndex);
+            words[num++] = Convert.ToUInt16(txtCSHourFour.Text);
+            words[num++] = Convert.ToUInt16(txtCSMinuteFour.Text);
+            words[num++] = (ushort)(1 + cboCSWeekFive.SelectedIndex);
+            words[num++] = Convert.ToUInt16(txtCSHourFive.Text);
+            words[num++] = Convert.ToUInt16(txtCSMinuteFive.Text);
+            words[num++] = (ushort)(1 + cboCSWeekSix.SelectedIndex);
+            words[num++] = Convert.ToUInt16(txtCSHourSix.Text);
+            words[num++] = Convert.ToUInt16(txtCSMinuteSix.Text);
+            words[num++] = (ushort)(1 + cboCSWeekSeven.SelectedIndex);
+            words[num++] = Convert.ToUInt16(txtCSHourSeven.Text);
+            words[num++] = Convert.ToUInt16(txtCSMinuteSeven.Text);
 
             start = (Int64)(dtpSSStartTime.Value - new DateTime(1970, 1, 1)).TotalSeconds;
             interval = Convert.ToInt32(txtSSIntervalTime.Text);
-            ones[num++] = (ushort)cboSSWakeMode.SelectedIndex;
-            ones[num++] = (ushort)(1 + cboSSTimeNum.SelectedIndex);
-            ones[num++] = (ushort)((start >> 16) & 0xFFFF);
-            ones[num++] = (ushort)(start & 0xFFFF);
-            ones[num++] = (ushort)((interval >> 16) & 0xFFFF);
-            ones[num++] = (ushort)(interval & 0xFFFF);
-            ones[num++] = (ushort)(1 + cboSSWeekOne.SelectedIndex);
-            ones[num++] = Convert.ToUInt16(txtSSHourOne.Text);
-            ones[num++] = Convert.ToUInt16(txtSSMinuteOne.Text);
-            ones[num++] = (ushort)(1 + cboSSWeekTwo.SelectedIndex);
-            ones[num++] = Convert.ToUInt16(txtSSHourTwo.Text);
-            ones[num++] = Convert.ToUInt16(txtSSMinuteTwo.Text);
-            ones[num++] = (ushort)(1 + cboSSWeekThree.SelectedIndex);
-            ones[num++] = Convert.ToUInt16(txtSSHourThree.Text);
-            ones[num++] = Convert.ToUInt16(txtSSMinuteThree.Text);
-            ones[num++] = (ushort)(1 + cboSSWeekFour.SelectedIndex);
-            ones[num++] = Convert.ToUInt16(txtSSHourFour.Text);
-            ones[num++] = Convert.ToUInt16(txtSSMinuteFour.Text);
-            ones[num++] = (ushort)(1 + cboSSWeekFive.SelectedIndex);
-            ones[num++] = Convert.ToUInt16(txtSSHourFive.Text);
-            ones[num++] = Convert.ToUInt16(txtSSMinuteFive.Text);
-            ones[num++] = (ushort)(1 + cboSSWeekSix.SelectedIndex);
-            ones[num++] = Convert.ToUInt16(txtSSHourSix.Text);
-            ones[num++] = Convert.ToUInt16(txtSSMinuteSix.Text);
-            ones[num++] = (ushort)(1 + cboSSWeekSeven.SelectedIndex);
-            ones[num++] = Convert.ToUInt16(txtSSHourSeven.Text);
-            ones[num++] = Convert.ToUInt16(txtSSMinuteSeven.Text);
+            words[num++] = (ushort)cboSSWakeMode.SelectedIndex;
+            words[num++] = (ushort)(1 + cboSSTimeNum.SelectedIndex);
+            words[num++] = (ushort)((start >> 16) & 0xFFFF);
+            words[num++] = (ushort)(start & 0xFFFF);
+            words[num++] = (ushort)((interval >> 16) & 0xFFFF);
+            words[num++] = (ushort)(interval & 0xFFFF);
+            words[num++] = (ushort)(1 + cboSSWeekOne.SelectedIndex);
+            words[num++] = Convert.ToUInt16(txtSSHourOne.Text);
+            words[num++] = Convert.ToUInt16(txtSSMinuteOne.Text);
+            words[num++] = (ushort)(1 + cboSSWeekTwo.SelectedIndex);
+            words[num++] = Convert.ToUInt16(txtSSHourTwo.Text);
+            words[num++] = Convert.ToUInt16(txtSSMinuteTwo.Text);
+            words[num++] = (ushort)(1 + cboSSWeekThree.SelectedIndex);
+            words[num++] = Convert.ToUInt16(txtSSHourThree.Text);
+            words[num++] = Convert.ToUInt16(txtSSMinuteThree.Text);
+            words[num++] = (ushort)(1 + cboSSWeekFour.SelectedIndex);
+            words[num++] = Convert.ToUInt16(txtSSHourFour.Text);
+            words[num++] = Convert.ToUInt16(txtSSMinuteFour.Text);
+            words[num++] = (ushort)(1 + cboSSWeekFive.SelectedIndex);
+            words[num++] = Convert.ToUInt16(txtSSHourFive.Text);
+            words[num++] = Convert.ToUInt16(txtSSMinuteFive.Text);
+            words[num++] = (ushort)(1 + cboSSWeekSix.SelectedIndex);
+            words[num++] = Convert.ToUInt16(txtSSHourSix.Text);
+            words[num++] = Convert.ToUInt16(txtSSMinuteSix.Text);
+            words[num++] = (ushort)(1 + cboSSWeekSeven.SelectedIndex);
+            words[num++] = Convert.ToUInt16(txtSSHourSeven.Text);
+            words[num++] = Convert.ToUInt16(txtSSMinuteSeven.Text);
 
             byte[] temp = new byte[regnum];
             for (int i = 0; i < 54; i++)
             {
                 // Inside the block each word is stored low byte first, e.g. 0x5180 becomes 80 51.
                 // UpViewAll reverses exactly this, so both must change together.
-                temp[i * 2] = (byte)(ones[i] & 0xFF);
-                temp[i * 2 + 1] = (byte)((ones[i] >> 8) & 0xFF);
+                temp[i * 2] = (byte)(words[i] & 0xFF);
+                temp[i * 2 + 1] = (byte)((words[i] >> 8) & 0xFF);
             }
             // The CRC covers only the 108 data bytes and is appended high byte first, the opposite
             // order to the data words.
@@ -262,14 +262,14 @@ namespace homepage.View.RTU
             // zero count or weekday clears that selection. Larger values make SelectedIndex throw
             // ArgumentOutOfRangeException partway through the fill.
             if (crc != 0) return;
-            ushort[] one = new ushort[54];
+            ushort[] words = new ushort[54];
             for (int i = 0; i < 54; i++)
             {
                 // The odd byte is the high half and the even byte the low half, the mirror of the
                 // packing in UpDateAll.
-                one[i] = temp[i * 2 + 1];
-                one[i] <<= 8;
-                one[i] += temp[i * 2];
+                words[i] = temp[i * 2 + 1];
+                words[i] <<= 8;
+                words[i] += temp[i * 2];
             }
             int num = 0;
             UInt32 start;
@@ -279,95 +279,95 @@ namespace homepage.View.RTU
             //======================================
 
             //  采集请求模式             
-            cboCSWakeMode.SelectedIndex = one[num++];
+            cboCSWakeMode.SelectedIndex = words[num++];
             //  采集次数                
-            cboCSTimeNum.SelectedIndex = one[num++] - 1;
+            cboCSTimeNum.SelectedIndex = words[num++] - 1;
             //  采集起始时间  
-            start = one[num++];
+            start = words[num++];
             start <<= 16;
-            start += one[num++];
+            start += words[num++];
             // Uses the same epoch base with no time-zone conversion as UpDateAll, so an unchanged
             // picker writes back the same seconds.
             dtpCSStartTime.Value = new DateTime(1970, 1, 1).AddSeconds(start);
             //  采集间隔
-            interval = one[num++];
+            interval = words[num++];
             interval <<= 16;
-            interval += one[num++];
+            interval += words[num++];
             txtCSIntervalTime.Text = interval.ToString();
             //  采集时刻1
-            cboCSWeekOne.SelectedIndex = one[num++] - 1;
-            txtCSHourOne.Text = one[num++].ToString();
-            txtCSMinuteOne.Text = one[num++].ToString();
+            cboCSWeekOne.SelectedIndex = words[num++] - 1;
+            txtCSHourOne.Text = words[num++].ToString();
+            txtCSMinuteOne.Text = words[num++].ToString();
             //  采集时刻2
-            cboCSWeekTwo.SelectedIndex = one[num++] - 1;
-            txtCSHourTwo.Text = one[num++].ToString();
-            txtCSMinuteTwo.Text = one[num++].ToString();
+            cboCSWeekTwo.SelectedIndex = words[num++] - 1;
+            txtCSHourTwo.Text = words[num++].ToString();
+            txtCSMinuteTwo.Text = words[num++].ToString();
             //  采集时刻3
-            cboCSWeekThree.SelectedIndex = one[num++] - 1;
-            txtCSHourThree.Text = one[num++].ToString();
-            txtCSMinuteThree.Text = one[num++].ToString();
+            cboCSWeekThree.SelectedIndex = words[num++] - 1;
+            txtCSHourThree.Text = words[num++].ToString();
+            txtCSMinuteThree.Text = words[num++].ToString();
             //  采集时刻4
-            cboCSWeekFour.SelectedIndex = one[num++] - 1;
-            txtCSHourFour.Text = one[num++].ToString();
-            txtCSMinuteFour.Text = one[num++].ToString();
+            cboCSWeekFour.SelectedIndex = words[num++] - 1;
+            txtCSHourFour.Text = words[num++].ToString();
+            txtCSMinuteFour.Text = words[num++].ToString();
             //  采集时刻5
-            cboCSWeekFive.SelectedIndex = one[num++] - 1;
-            txtCSHourFive.Text = one[num++].ToString();
-            txtCSMinuteFive.Text = one[num++].ToString();
+            cboCSWeekFive.SelectedIndex = words[num++] - 1;
+            txtCSHourFive.Text = words[num++].ToString();
+            txtCSMinuteFive.Text = words[num++].ToString();
             //  采集时刻6
-            cboCSWeekSix.SelectedIndex = one[num++] - 1;
-            txtCSHourSix.Text = one[num++].ToString();
-            txtCSMinuteSix.Text = one[num++].ToString();
+            cboCSWeekSix.SelectedIndex = words[num++] - 1;
+            txtCSHourSix.Text = words[num++].ToString();
+            txtCSMinuteSix.Text = words[num++].ToString();
             //  采集时刻7
-            cboCSWeekSeven.SelectedIndex = one[num++] - 1;
-            txtCSHourSeven.Text = one[num++].ToString();
-            txtCSMinuteSeven.Text = one[num++].ToString();
+            cboCSWeekSeven.SelectedIndex = words[num++] - 1;
+            txtCSHourSeven.Text = words[num++].ToString();
+            txtCSMinuteSeven.Text = words[num++].ToString();
             
             //======================================
             //  发送设置请求帧
             //======================================
             //  定时发送模式
-            cboSSWakeMode.SelectedIndex = one[num++];
+            cboSSWakeMode.SelectedIndex = words[num++];
             //  定时发送次数
-            cboSSTimeNum.SelectedIndex = one[num++] - 1;
+            cboSSTimeNum.SelectedIndex = words[num++] - 1;
             //  定时发送起始时间
-            start = one[num++];
+            start = words[num++];
             start <<= 16;
-            start += one[num++];
+            start += words[num++];
             dtpSSStartTime.Value = new DateTime(1970, 1, 1).AddSeconds(start);
             //  定时发送间隔
-            interval = one[num++];
+            interval = words[num++];
             interval <<= 16;
-            interval += one[num++];
+            interval += words[num++];
             txtSSIntervalTime.Text = interval.ToString();
             //  定时发送时刻1
-            cboSSWeekOne.SelectedIndex = one[num++] - 1;
-            txtSSHourOne.Text = one[num++].ToString();
-            txtSSMinuteOne.Text = one[num++].ToString();
+            cboSSWeekOne.SelectedIndex = words[num++] - 1;
+            txtSSHourOne.Text = words[num++].ToString();
+            txtSSMinuteOne.Text = words[num++].ToString();
             //  定时发送时刻2
-            cboSSWeekTwo.SelectedIndex = one[num++] - 1;
-            txtSSHourTwo.Text = one[num++].ToString();
-            txtSSMinuteTwo.Text = one[num++].ToString();
+            cboSSWeekTwo.SelectedIndex = words[num++] - 1;
+            txtSSHourTwo.Text = words[num++].ToString();
+            txtSSMinuteTwo.Text = words[num++].ToString();
             //  定时发送时刻3
-            cboSSWeekThree.SelectedIndex = one[num++] - 1;
-            txtSSHourThree.Text = one[num++].ToString();
-            txtSSMinuteThree.Text = one[num++].ToString();
+            cboSSWeekThree.SelectedIndex = words[num++] - 1;
+            txtSSHourThree.Text = words[num++].ToString();
+            txtSSMinuteThree.Text = words[num++].ToString();
             //  定时发送时刻4
-            cboSSWeekFour.SelectedIndex = one[num++] - 1;
-            txtSSHourFour.Text = one[num++].ToString();
-            txtSSMinuteFour.Text = one[num++].ToString();
+            cboSSWeekFour.SelectedIndex = words[num++] - 1;
+            txtSSHourFour.Text = words[num++].ToString();
+            txtSSMinuteFour.Text = words[num++].ToString();
             //  定时发送时刻5
-            cboSSWeekFive.SelectedIndex = one[num++] - 1;
-            txtSSHourFive.Text = one[num++].ToString();
-            txtSSMinuteFive.Text = one[num++].ToString();
+            cboSSWeekFive.SelectedIndex = words[num++] - 1;
+            txtSSHourFive.Text = words[num++].ToString();
+            txtSSMinuteFive.Text = words[num++].ToString();
             //  定时发送时刻6
-            cboSSWeekSix.SelectedIndex = one[num++] - 1;
-            txtSSHourSix.Text = one[num++].ToString();
-            txtSSMinuteSix.Text = one[num++].ToString();
+            cboSSWeekSix.SelectedIndex = words[num++] - 1;
+            txtSSHourSix.Text = words[num++].ToString();
+            txtSSMinuteSix.Text = words[num++].ToString();
             //  定时发送时刻7
-            cboSSWeekSeven.SelectedIndex = one[num++] - 1;
-            txtSSHourSeven.Text = one[num++].ToString();
-            txtSSMinuteSeven.Text = one[num++].ToString();
+            cboSSWeekSeven.SelectedIndex = words[num++] - 1;
+            txtSSHourSeven.Text = words[num++].ToString();
+            txtSSMinuteSeven.Text = words[num++].ToString();
             
             cscbochangeenabled();
             sscbochangeenabled();

@@ -396,9 +396,9 @@ namespace homepage.View.SERIAL
         /// <summary>
         /// 串口发送方法（写串口）
         /// </summary>
-        /// <param name="date">写进串口的数据</param>
+        /// <param name="data">写进串口的数据</param>
         /// <returns></returns>
-        public static bool port_Send(byte[] date)
+        public static bool port_Send(byte[] data)
         {
             // Returns false when there is no port, when it is not open, or when Write throws.
             // send_count and its label are not touched here.
@@ -412,7 +412,7 @@ namespace homepage.View.SERIAL
             try
             {
                 //发送数据
-                comm.Write(date, 0, date.Length);
+                comm.Write(data, 0, data.Length);
             }
             catch (Exception)
             {
@@ -424,9 +424,9 @@ namespace homepage.View.SERIAL
         /// <summary>
         /// 串口发送方法（写串口）
         /// </summary>
-        /// <param name="date">写进串口的数据</param>
+        /// <param name="data">写进串口的数据</param>
         /// <returns></returns>
-        public static bool port_Send(string date)
+        public static bool port_Send(string data)
         {
             if (comm == null)           //串口不存在
                 return false;
@@ -438,7 +438,7 @@ namespace homepage.View.SERIAL
             try
             {
                 //发送数据
-                comm.Write(date);
+                comm.Write(data);
             }
             catch (Exception)
             {
