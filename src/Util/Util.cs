@@ -13,7 +13,7 @@ namespace homepage.Util
     class Util
     {
         /// <summary>
-        /// 语言类型：0为简体中文，1为ENOLISH
+        /// 语言类型：0为简体中文，1为繁體中文，2为English
         /// </summary>
         public static int language = 0;
         /// <summary>
