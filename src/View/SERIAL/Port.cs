@@ -78,15 +78,7 @@ namespace homepage.View.SERIAL
                 {
                     if (comm.IsOpen)
                     {
-                        // As on the other close paths, a read pass under way finishes first.
-                        lock (comLock)
-                        {
-                            comClosing = true;
-                        }
-                        while (comListening)
-                            Application.DoEvents();
-                        comm.Close();
-
+                        CloseComm();
                     }
                     comm.Dispose();
                 }
@@ -109,6 +101,20 @@ namespace homepage.View.SERIAL
             }
         }
         /// <summary>
+        /// Closes the port once a read pass under way has finished. comClosing is set before the
+        /// wait, so no new read pass starts while the port is being closed.
+        /// </summary>
+        private void CloseComm()
+        {
+            lock (comLock)
+            {
+                comClosing = true;
+            }
+            while (comListening)
+                Application.DoEvents();
+            comm.Close();
+        }
+        /// <summary>
         /// 窗体打开串口
         /// </summary>
         /// <returns></returns>
@@ -118,15 +124,7 @@ namespace homepage.View.SERIAL
             {
                 if (comm.IsOpen)
                 {
-                    // Set before waiting, so no new read pass starts while the port is being
-                    // closed for reconfiguration.
-                    lock (comLock)
-                    {
-                        comClosing = true;
-                    }
-                    while (comListening)
-                        Application.DoEvents();
-                    comm.Close();
+                    CloseComm();
                 }
                 // A null SelectedItem (no ports listed) throws here and goes to the catch path.
                 comm.PortName = cboPortNum.SelectedItem.ToString();
@@ -205,13 +203,7 @@ namespace homepage.View.SERIAL
             // follows comm.IsOpen, so a failed open keeps the closed look.
             if (comm.IsOpen)
             {
-                lock (comLock)
-                {
-                    comClosing = true;
-                }
-                while (comListening)
-                    Application.DoEvents();
-                comm.Close();
+                CloseComm();
             }
             else
                 OpenSerialPort();
@@ -310,16 +302,14 @@ namespace homepage.View.SERIAL
             {
                 if (comClosing)     //如果正在关闭，忽略操作，直接返回，尽快的完成串口监听线程的一次循环
                     return;
-                comListening = true;
+                // Set on the serial event thread and cleared by the finally below. CloseComm
+                // spins on it so that Close does not run in the middle of a read pass.
+                comListening = true;   //设置标记，说明我已经开始处理数据，一会儿要使用系统UI的。
             }
             try
             {
                 while (comm.BytesToRead > 0)
                 {
-                    // This flag is set on the serial event thread, and the finally below clears
-                    // it. The close and reopen paths spin on it with DoEvents so that Close does
-                    // not run in the middle of a read pass.
-                    comListening = true;   //设置标记，说明我已经开始处理数据，一会儿要使用系统UI的。
                     int readlen =comm.BytesToRead;
                     byte[] readbuf = new byte[readlen];
                     received_count += readlen;
